@@ -1,0 +1,14 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Net;
+using System.Windows.Forms;
+
+namespace System_Controller
+{
+    public partial class Main : Form
+    {
+        // SKELETON (network helper fills this file)
+        private void ShowNetworkConfig() { }
+    }
+}

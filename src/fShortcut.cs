@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Net;
+using System.Windows.Forms;
+
+namespace System_Controller
+{
+    // SKELETON
+    public class fShortcut : Form
+    {
+
+        public fShortcut() { }
+    }
+}

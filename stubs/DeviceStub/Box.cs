@@ -1,0 +1,7 @@
+// Stand-in for the IP-to-serial box's own functions: SKELETON, network helper fills it.
+namespace DeviceStub
+{
+    public class Box
+    {
+    }
+}
