@@ -14,7 +14,6 @@ namespace System_Controller
         private void PipSource() { }
         private void NullControlsValue(Control.ControlCollection Controls) { }
         private int hTextBox_CheckRange(HScrollBar bar, int value) { return value; }
-        private void setAudioChItem(int ch) { }
         private void cmsControlRead_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) { }
         private void ReadGroup(string group) { }
     }
