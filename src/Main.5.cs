@@ -1006,6 +1006,19 @@ namespace System_Controller
             // cmsFuncCB
             // 
             this.cmsFuncCB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmsFuncCB.Items.AddRange(new object[] {
+            "Off",
+            "Marker",
+            "Waveform",
+            "H/V Delay",
+            "Level Meter",
+            "Scan",
+            "Blue Only",
+            "Mono",
+            "Peaking",
+            "False Color",
+            "PIP",
+            "Freeze"});
             this.cmsFuncCB.Name = "cmsFuncCB";
             this.cmsFuncCB.Size = new System.Drawing.Size(125, 28);
             this.cmsFuncCB.SelectedIndexChanged += new System.EventHandler(this.cmsFunctionsSelectedChangedEvent);

@@ -756,6 +756,11 @@ namespace System_Controller {
             this.cbVideoPeakingFilter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbVideoPeakingFilter.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbVideoPeakingFilter.FormattingEnabled = true;
+            this.cbVideoPeakingFilter.Items.AddRange(new object[] {
+            "Off",
+            "Low",
+            "Middle",
+            "High"});
             this.cbVideoPeakingFilter.Location = new System.Drawing.Point(108, 21);
             this.cbVideoPeakingFilter.Name = "cbVideoPeakingFilter";
             this.cbVideoPeakingFilter.Size = new System.Drawing.Size(110, 25);
@@ -789,6 +794,12 @@ namespace System_Controller {
             this.cbVideoPeakingColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbVideoPeakingColor.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbVideoPeakingColor.FormattingEnabled = true;
+            this.cbVideoPeakingColor.Items.AddRange(new object[] {
+            "White",
+            "Red",
+            "Green",
+            "Blue",
+            "Yellow"});
             this.cbVideoPeakingColor.Location = new System.Drawing.Point(108, 47);
             this.cbVideoPeakingColor.Name = "cbVideoPeakingColor";
             this.cbVideoPeakingColor.Size = new System.Drawing.Size(110, 25);
@@ -853,6 +864,11 @@ namespace System_Controller {
             this.cbVideoScan.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbVideoScan.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbVideoScan.FormattingEnabled = true;
+            this.cbVideoScan.Items.AddRange(new object[] {
+            "Normal",
+            "Over",
+            "Under",
+            "1:1"});
             this.cbVideoScan.Location = new System.Drawing.Point(108, 20);
             this.cbVideoScan.Name = "cbVideoScan";
             this.cbVideoScan.Size = new System.Drawing.Size(110, 25);
@@ -864,6 +880,12 @@ namespace System_Controller {
             this.cbVideoColorOnly.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbVideoColorOnly.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbVideoColorOnly.FormattingEnabled = true;
+            this.cbVideoColorOnly.Items.AddRange(new object[] {
+            "Off",
+            "Mono",
+            "Blue",
+            "Red",
+            "Green"});
             this.cbVideoColorOnly.Location = new System.Drawing.Point(108, 72);
             this.cbVideoColorOnly.Name = "cbVideoColorOnly";
             this.cbVideoColorOnly.Size = new System.Drawing.Size(110, 25);
@@ -875,6 +897,9 @@ namespace System_Controller {
             this.cbVideoFalseColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbVideoFalseColor.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbVideoFalseColor.FormattingEnabled = true;
+            this.cbVideoFalseColor.Items.AddRange(new object[] {
+            "Off",
+            "On"});
             this.cbVideoFalseColor.Location = new System.Drawing.Point(108, 124);
             this.cbVideoFalseColor.Name = "cbVideoFalseColor";
             this.cbVideoFalseColor.Size = new System.Drawing.Size(110, 25);
@@ -897,6 +922,11 @@ namespace System_Controller {
             this.cbVideoNR.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbVideoNR.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbVideoNR.FormattingEnabled = true;
+            this.cbVideoNR.Items.AddRange(new object[] {
+            "Off",
+            "Low",
+            "Middle",
+            "High"});
             this.cbVideoNR.Location = new System.Drawing.Point(108, 98);
             this.cbVideoNR.Name = "cbVideoNR";
             this.cbVideoNR.Size = new System.Drawing.Size(110, 25);
@@ -941,6 +971,11 @@ namespace System_Controller {
             this.cbVideoAspect.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbVideoAspect.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbVideoAspect.FormattingEnabled = true;
+            this.cbVideoAspect.Items.AddRange(new object[] {
+            "Full",
+            "4:3",
+            "16:9",
+            "1:1"});
             this.cbVideoAspect.Location = new System.Drawing.Point(108, 46);
             this.cbVideoAspect.Name = "cbVideoAspect";
             this.cbVideoAspect.Size = new System.Drawing.Size(110, 25);
@@ -988,6 +1023,11 @@ namespace System_Controller {
             this.cbVideoColorspace.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbVideoColorspace.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbVideoColorspace.FormattingEnabled = true;
+            this.cbVideoColorspace.Items.AddRange(new object[] {
+            "Auto",
+            "BT.601",
+            "BT.709",
+            "BT.2020"});
             this.cbVideoColorspace.Location = new System.Drawing.Point(108, 45);
             this.cbVideoColorspace.Name = "cbVideoColorspace";
             this.cbVideoColorspace.Size = new System.Drawing.Size(110, 25);
@@ -1112,6 +1152,12 @@ namespace System_Controller {
             this.cbVideoColorTemp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbVideoColorTemp.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbVideoColorTemp.FormattingEnabled = true;
+            this.cbVideoColorTemp.Items.AddRange(new object[] {
+            "6500K",
+            "User",
+            "9300K",
+            "5600K",
+            "3200K"});
             this.cbVideoColorTemp.Location = new System.Drawing.Point(108, 19);
             this.cbVideoColorTemp.Name = "cbVideoColorTemp";
             this.cbVideoColorTemp.Size = new System.Drawing.Size(110, 25);

@@ -13,6 +13,12 @@ namespace System_Controller
             this.cbFuncWaveform.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncWaveform.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncWaveform.FormattingEnabled = true;
+            this.cbFuncWaveform.Items.AddRange(new object[] {
+            "Off",
+            "Luma",
+            "YCbCr",
+            "RGB",
+            "Vector"});
             this.cbFuncWaveform.Location = new System.Drawing.Point(111, 15);
             this.cbFuncWaveform.Name = "cbFuncWaveform";
             this.cbFuncWaveform.Size = new System.Drawing.Size(110, 25);
@@ -75,6 +81,13 @@ namespace System_Controller
             this.cbFuncCaption708.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncCaption708.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncCaption708.FormattingEnabled = true;
+            this.cbFuncCaption708.Items.AddRange(new object[] {
+            "Service 1",
+            "Service 2",
+            "Service 3",
+            "Service 4",
+            "Service 5",
+            "Service 6"});
             this.cbFuncCaption708.Location = new System.Drawing.Point(111, 68);
             this.cbFuncCaption708.Name = "cbFuncCaption708";
             this.cbFuncCaption708.Size = new System.Drawing.Size(110, 25);
@@ -86,6 +99,15 @@ namespace System_Controller
             this.cbFuncCaption608.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncCaption608.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncCaption608.FormattingEnabled = true;
+            this.cbFuncCaption608.Items.AddRange(new object[] {
+            "CC1",
+            "CC2",
+            "CC3",
+            "CC4",
+            "Text1",
+            "Text2",
+            "Text3",
+            "Text4"});
             this.cbFuncCaption608.Location = new System.Drawing.Point(111, 42);
             this.cbFuncCaption608.Name = "cbFuncCaption608";
             this.cbFuncCaption608.Size = new System.Drawing.Size(110, 25);
@@ -97,6 +119,10 @@ namespace System_Controller
             this.cbFuncCaptionEn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncCaptionEn.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncCaptionEn.FormattingEnabled = true;
+            this.cbFuncCaptionEn.Items.AddRange(new object[] {
+            "Off",
+            "608",
+            "708"});
             this.cbFuncCaptionEn.Location = new System.Drawing.Point(111, 16);
             this.cbFuncCaptionEn.Name = "cbFuncCaptionEn";
             this.cbFuncCaptionEn.Size = new System.Drawing.Size(110, 25);
@@ -159,6 +185,9 @@ namespace System_Controller
             this.cbFuncRemoteEn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncRemoteEn.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncRemoteEn.FormattingEnabled = true;
+            this.cbFuncRemoteEn.Items.AddRange(new object[] {
+            "Off",
+            "On"});
             this.cbFuncRemoteEn.Location = new System.Drawing.Point(111, 67);
             this.cbFuncRemoteEn.Name = "cbFuncRemoteEn";
             this.cbFuncRemoteEn.Size = new System.Drawing.Size(110, 25);
@@ -170,6 +199,9 @@ namespace System_Controller
             this.cbFuncLocalEn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncLocalEn.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncLocalEn.FormattingEnabled = true;
+            this.cbFuncLocalEn.Items.AddRange(new object[] {
+            "Off",
+            "On"});
             this.cbFuncLocalEn.Location = new System.Drawing.Point(111, 41);
             this.cbFuncLocalEn.Name = "cbFuncLocalEn";
             this.cbFuncLocalEn.Size = new System.Drawing.Size(110, 25);
@@ -181,6 +213,9 @@ namespace System_Controller
             this.cbFuncFrontLed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncFrontLed.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncFrontLed.FormattingEnabled = true;
+            this.cbFuncFrontLed.Items.AddRange(new object[] {
+            "Off",
+            "On"});
             this.cbFuncFrontLed.Location = new System.Drawing.Point(111, 15);
             this.cbFuncFrontLed.Name = "cbFuncFrontLed";
             this.cbFuncFrontLed.Size = new System.Drawing.Size(110, 25);
@@ -283,6 +318,15 @@ namespace System_Controller
             this.cbFuncPattern.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncPattern.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncPattern.FormattingEnabled = true;
+            this.cbFuncPattern.Items.AddRange(new object[] {
+            "Off",
+            "White",
+            "Black",
+            "Red",
+            "Green",
+            "Blue",
+            "Color Bar",
+            "Ramp"});
             this.cbFuncPattern.Location = new System.Drawing.Point(111, 122);
             this.cbFuncPattern.Name = "cbFuncPattern";
             this.cbFuncPattern.Size = new System.Drawing.Size(110, 25);
@@ -294,6 +338,9 @@ namespace System_Controller
             this.cbFuncDithering.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncDithering.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncDithering.FormattingEnabled = true;
+            this.cbFuncDithering.Items.AddRange(new object[] {
+            "Off",
+            "On"});
             this.cbFuncDithering.Location = new System.Drawing.Point(111, 96);
             this.cbFuncDithering.Name = "cbFuncDithering";
             this.cbFuncDithering.Size = new System.Drawing.Size(110, 25);
@@ -305,6 +352,10 @@ namespace System_Controller
             this.cbFuncIPmode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncIPmode.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncIPmode.FormattingEnabled = true;
+            this.cbFuncIPmode.Items.AddRange(new object[] {
+            "Auto",
+            "Video",
+            "Film"});
             this.cbFuncIPmode.Location = new System.Drawing.Point(111, 70);
             this.cbFuncIPmode.Name = "cbFuncIPmode";
             this.cbFuncIPmode.Size = new System.Drawing.Size(110, 25);
@@ -316,6 +367,11 @@ namespace System_Controller
             this.cbFuncGamma.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncGamma.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncGamma.FormattingEnabled = true;
+            this.cbFuncGamma.Items.AddRange(new object[] {
+            "1.8",
+            "2.2",
+            "2.4",
+            "2.6"});
             this.cbFuncGamma.Location = new System.Drawing.Point(111, 44);
             this.cbFuncGamma.Name = "cbFuncGamma";
             this.cbFuncGamma.Size = new System.Drawing.Size(110, 25);
@@ -411,6 +467,12 @@ namespace System_Controller
             this.cbFuncSave.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncSave.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncSave.FormattingEnabled = true;
+            this.cbFuncSave.Items.AddRange(new object[] {
+            "User 1",
+            "User 2",
+            "User 3",
+            "User 4",
+            "User 5"});
             this.cbFuncSave.Location = new System.Drawing.Point(69, 43);
             this.cbFuncSave.Name = "cbFuncSave";
             this.cbFuncSave.Size = new System.Drawing.Size(100, 25);
@@ -422,6 +484,12 @@ namespace System_Controller
             this.cbFuncLoad.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFuncLoad.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFuncLoad.FormattingEnabled = true;
+            this.cbFuncLoad.Items.AddRange(new object[] {
+            "User 1",
+            "User 2",
+            "User 3",
+            "User 4",
+            "User 5"});
             this.cbFuncLoad.Location = new System.Drawing.Point(69, 16);
             this.cbFuncLoad.Name = "cbFuncLoad";
             this.cbFuncLoad.Size = new System.Drawing.Size(100, 25);
@@ -653,6 +721,9 @@ namespace System_Controller
             this.cbPipAudio.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbPipAudio.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbPipAudio.FormattingEnabled = true;
+            this.cbPipAudio.Items.AddRange(new object[] {
+            "Main",
+            "Sub"});
             this.cbPipAudio.Location = new System.Drawing.Point(111, 337);
             this.cbPipAudio.Name = "cbPipAudio";
             this.cbPipAudio.Size = new System.Drawing.Size(110, 25);
@@ -675,6 +746,11 @@ namespace System_Controller
             this.cbPipBlend.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbPipBlend.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbPipBlend.FormattingEnabled = true;
+            this.cbPipBlend.Items.AddRange(new object[] {
+            "0%",
+            "25%",
+            "50%",
+            "75%"});
             this.cbPipBlend.Location = new System.Drawing.Point(111, 311);
             this.cbPipBlend.Name = "cbPipBlend";
             this.cbPipBlend.Size = new System.Drawing.Size(110, 25);
@@ -708,6 +784,9 @@ namespace System_Controller
             this.cbPipEn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbPipEn.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbPipEn.FormattingEnabled = true;
+            this.cbPipEn.Items.AddRange(new object[] {
+            "Off",
+            "On"});
             this.cbPipEn.Location = new System.Drawing.Point(111, 23);
             this.cbPipEn.Name = "cbPipEn";
             this.cbPipEn.Size = new System.Drawing.Size(110, 25);
@@ -719,6 +798,10 @@ namespace System_Controller
             this.cbPipAspect.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbPipAspect.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbPipAspect.FormattingEnabled = true;
+            this.cbPipAspect.Items.AddRange(new object[] {
+            "Small",
+            "Middle",
+            "Large"});
             this.cbPipAspect.Location = new System.Drawing.Point(111, 259);
             this.cbPipAspect.Name = "cbPipAspect";
             this.cbPipAspect.Size = new System.Drawing.Size(110, 25);
@@ -730,6 +813,11 @@ namespace System_Controller
             this.cbPipPos.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbPipPos.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbPipPos.FormattingEnabled = true;
+            this.cbPipPos.Items.AddRange(new object[] {
+            "Top Left",
+            "Top Right",
+            "Bottom Left",
+            "Bottom Right"});
             this.cbPipPos.Location = new System.Drawing.Point(111, 285);
             this.cbPipPos.Name = "cbPipPos";
             this.cbPipPos.Size = new System.Drawing.Size(110, 25);
