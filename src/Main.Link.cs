@@ -133,7 +133,7 @@ namespace System_Controller
             }
             if (pollMon != -1)
             {
-                MonIcons[CurPageNum, pollMon].ForeColor = (cMon[CurPageNum, pollMon].Status == 2) ? Color.Red : SystemColors.ControlText;
+                MonIcons[CurPageNum, pollMon].ForeColor = (cMon[CurPageNum, pollMon].Status == 2) ? Color.Red : Color.White;
                 pollMon = -1;
             }
 
