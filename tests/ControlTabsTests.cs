@@ -12,10 +12,11 @@ namespace System_Controller.Tests
         const string IP = ControlModeTests.IP;
 
         /// <summary>The stand-in, two monitors in control mode, monitor index i selected with a click.</summary>
-        static void Select(Ui ui, int i)
+        static void Select(Ui ui, int i, string model = "PVB-224-3G")
         {
             ControlModeTests.StartTwo(ui);
             Assert.True(ui.WaitFor(() => ui.Main.cMon[0, i].Status == 1));
+            ui.Run(() => ui.Main.cMon[0, i].Model = model);
             ui.Call("IconDown", ui.Main.MonIcons[0, i], new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Assert.True(ui.Run(() => ui.Get<CheckBox>("ckbPower").Enabled));
         }
@@ -123,6 +124,42 @@ namespace System_Controller.Tests
                     ui.Pump(300);
                     Assert.True(Has(s, 1, ePARAM.SETID, 1));
                     lock (s.Log) Assert.DoesNotContain(s.Log, l => l.Contains("SET SETID"));
+                }
+            }
+            finally { s.Stop(); }
+        }
+
+        [Fact]
+        public void TheFourKModelHasItsOwnInputsAndCodes()
+        {
+            Server s = Stub.Start(IP, 1, 2);
+            try
+            {
+                using (var ui = new Ui())
+                {
+                    Select(ui, 0, "BVB4K");
+                    ui.Run(() =>
+                    {
+                        Assert.True(ui.Get<RadioButton>("rbQuad").Visible);
+                        Assert.False(ui.Get<RadioButton>("rbCVBS1").Visible);
+                        Assert.True(ui.Get<Button>("bSFPModule").Enabled);
+                        Assert.False(ui.Get<RadioButton>("rbPipCVBS1").Enabled);
+                    });
+                    ui.Click("rbHDMI");
+                    Assert.True(ui.WaitFor(() => s.Monitors[1].Input == 8));
+                    ui.Click("rbQuad");
+                    Assert.True(ui.WaitFor(() => s.Monitors[1].Input == 12));
+
+                    ui.Run(() => ui.Main.cMon[0, 1].Model = "X-132");
+                    ui.Call("IconDown", ui.Main.MonIcons[0, 1], new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                    ui.Run(() =>
+                    {
+                        Assert.False(ui.Get<RadioButton>("rbQuad").Visible);
+                        Assert.True(ui.Get<RadioButton>("rbCVBS1").Visible);
+                        Assert.False(ui.Get<Button>("bSFPModule").Enabled);
+                        Assert.False(ui.Get<RadioButton>("rbPipHDMI").Enabled);
+                        Assert.True(ui.Get<RadioButton>("rbPipSDI1").Enabled);
+                    });
                 }
             }
             finally { s.Stop(); }
