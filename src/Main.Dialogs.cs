@@ -8,8 +8,44 @@ namespace System_Controller
 {
     public partial class Main : Form
     {
-        // SKELETON (dialogs helper fills this file)
-        private void ShowInformation() { }
-        private void ShortcutEvent(object sender, KeyEventArgs e) { }
+        /// <summary>Fills the function key combos of fFunc with cmsFuncCB's list, and lets the
+        /// window see the shortcut keys before its controls do.</summary>
+        public void CopyFunctionItems(ComboBox[] combos)
+        {
+            foreach (ComboBox cb in combos)
+            {
+                foreach (object item in cmsFuncCB.Items) cb.Items.Add(item);
+            }
+            this.KeyPreview = true;
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ShortcutEvent);
+        }
+
+        public void SetUserLevel(eUserLevel level)
+        {
+            SelectedUserLevel = level;
+            tsslUserLevel.Text = level.ToString();
+        }
+
+        private void ShowInformation()
+        {
+            if (selectedMon == -1) { return; }
+            foreach (Control c in fInformation.Controls)
+            {
+                if (c is TextBox) c.Text = "";
+            }
+            fInformation.Show();
+            SendCommand(eCMD.GET, (byte)ePARAM.INFORMATION, 0);
+        }
+
+        private void ShortcutEvent(object sender, KeyEventArgs e)
+        {
+            if (bEditMode || selectedMon == -1 || ActiveControl is TextBoxBase) { return; }
+            Keys[] keys = { Keys.F1, Keys.F2, Keys.F3, Keys.F4, Keys.F5, Keys.F6, Keys.M, Keys.Up, Keys.Down, Keys.Left, Keys.Right, Keys.Enter, Keys.P };
+            Control[] buttons = { bFunction1, bFunction2, bFunction3, bFunction4, bFunction5, bFunction6, bMenu, bUp, bDown, btLeft, btRight, bSelect, ckbPower };
+            int i = Array.IndexOf(keys, e.KeyData);
+            if (i < 0 || !buttons[i].Enabled) { return; }
+            InvokeOnClick(buttons[i], EventArgs.Empty);
+            e.Handled = true;
+        }
     }
 }
