@@ -17,7 +17,6 @@ namespace System_Controller
                 foreach (object item in cmsFuncCB.Items) cb.Items.Add(item);
             }
             this.KeyPreview = true;
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ShortcutEvent);
         }
 
         public void SetUserLevel(eUserLevel level)

@@ -159,7 +159,7 @@ namespace System_Controller
                 MessageBox.Show("The PIN is wrong.", "Change Pin", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (!tbNewPin.Visible)
+            if (bChangePin.Text == "Change Pin")
             {
                 lbNewPin.Visible = tbNewPin.Visible = true;
                 bChangePin.Text = "Save Pin";
