@@ -45,7 +45,7 @@ namespace System_Controller
             // 
             // chAction
             // 
-            this.chAction.Text = "Control (selected monitor, Control Mode)";
+            this.chAction.Text = "Button (Control Mode)";
             this.chAction.Width = 155;
             // 
             // fShortcut
