@@ -91,6 +91,8 @@ namespace System_Controller
         public Main()
         {
             InitializeComponent();
+            // The shortcut keys reach ShortcutEvent before the focused control takes them.
+            this.KeyPreview = true;
 
             for (int i = 0; i < 10; i++)
             {

@@ -8,15 +8,13 @@ namespace System_Controller
 {
     public partial class Main : Form
     {
-        /// <summary>Fills the function key combos of fFunc with cmsFuncCB's list, and lets the
-        /// window see the shortcut keys before its controls do.</summary>
+        /// <summary>Fills the function key combos of fFunc with cmsFuncCB's list.</summary>
         public void CopyFunctionItems(ComboBox[] combos)
         {
             foreach (ComboBox cb in combos)
             {
                 foreach (object item in cmsFuncCB.Items) cb.Items.Add(item);
             }
-            this.KeyPreview = true;
         }
 
         public void SetUserLevel(eUserLevel level)
