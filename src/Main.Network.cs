@@ -8,7 +8,39 @@ namespace System_Controller
 {
     public partial class Main : Form
     {
-        // SKELETON (network helper fills this file)
-        private void ShowNetworkConfig() { }
+        /// <summary>Shows the IP settings of the selected monitor's box (panel menu Network Configuration).</summary>
+        private void ShowNetworkConfig()
+        {
+            if (selectedMon == -1 || cMon[CurPageNum, selectedMon].Interface == 0)
+            {
+                MessageBox.Show("Select a monitor connected by TCP/IP.");
+                return;
+            }
+            fNetworkConfig.Show();
+            fNetworkConfig.Request(cMon[CurPageNum, selectedMon].TargetIP.Split('[')[0]);
+        }
+
+        /// <summary>Opens a COM port as comPortOpen does, its replies going to InvokeMethod (F/W ISP).</summary>
+        public void OpenComPort(System.IO.Ports.SerialPort sp)
+        {
+            if (sp.IsOpen)
+                return;
+            sp.Open();
+            sp.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(Serial_DataReceived);
+        }
+
+        /// <summary>Adds a TCP/IP monitor for a found box to the current page (Control Map Wizard).</summary>
+        public void AddFoundMonitor(Tcpc.Link l, string myIP)
+        {
+            int n = MonCnt[CurPageNum];
+            if (n >= 99)
+                return;
+            cMon[CurPageNum, n] = new cProduct(cMon[CurPageNum, n].Model, "Monitor" + n, l.SetID, (int)eInterface.TCPIP, "", myIP, l.IpAddress, 3, 0, 2);
+            cVal[CurPageNum, n] = new cValue();
+            addMonitor("Monitor" + n, "Monitor" + n, new Point(20 + 110 * (n % 6), 20 + 90 * (n / 6)));
+            MonCnt[CurPageNum]++;
+            writeInformationView(n);
+            writeControlListViewItems();
+        }
     }
 }

@@ -82,7 +82,7 @@ namespace System_Controller
                 {
                     foreach (System.Net.NetworkInformation.UnicastIPAddressInformation ipInfo in ni.GetIPProperties().UnicastAddresses)
                     {
-                        if (ipInfo.IPv4Mask != null && (ipInfo.IPv4Mask.GetHashCode() & 0xffff) == 0xffff)
+                        if (ipInfo.IPv4Mask != null && (BitConverter.ToInt32(ipInfo.IPv4Mask.GetAddressBytes(), 0) & 0xffff) == 0xffff)
                         {
                             addr.Add(ipInfo.Address);
                             mask.Add(ipInfo.IPv4Mask);
@@ -181,6 +181,10 @@ namespace System_Controller
                         if (receiveBytes[0] == 0x51 && receiveBytes[1] == 0x42 && receiveBytes[2] == 0x4F && receiveBytes[3] == 0x58)//QBOX
                         {
                             p.BeginInvoke(new MyDelegate(InvokeMethod_Search), v);
+                        }
+                        else if (receiveBytes[0] == 0x51 && receiveBytes[1] == 0x50 && receiveBytes[2] == 0x52 && receiveBytes[3] == 0x43)//QPRC
+                        {
+                            p.BeginInvoke(new MyDelegate(InvokeMethod_PRC), v);
                         }
                     }
                     catch (Exception e)

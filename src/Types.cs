@@ -94,6 +94,7 @@ namespace System_Controller
         INPUT = 0x05,   // param = input code: answered with a STATUS reply.
         KEY = 0x06,     // param = remote key code: answered with a bare 0xF0.
         MATRIX = 0x07,  // param = output 0..7, value = input 1..6: answered with a MATRIX reply.
+        FW_DATA = 0x10, // offset (3 bytes, low first), firmware bytes: answered ID, FW_DATA, status (0 = ok).
     }
 
     /// <summary>ReceivedData[0] of a frame with no payload (a bare 0xF0 acknowledge).</summary>
