@@ -104,7 +104,7 @@ namespace System_Controller
             data[0] = 1;
             for (int i = 0; i < 3; i++)
             {
-                if (!IPAddress.TryParse(tb[i].Text, out a) || a.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork)
+                if (tb[i].Text.Split('.').Length != 4 || !IPAddress.TryParse(tb[i].Text, out a))
                 {
                     MessageBox.Show("Invalid address: " + tb[i].Text);
                     return;

@@ -1,0 +1,121 @@
+extern alias stub;
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static System_Controller.Tests.NetworkTests;
+
+namespace System_Controller.Tests
+{
+    public class ToolsTests
+    {
+        static string File(int size)
+        {
+            byte[] data = new byte[size];
+            new Random(size).NextBytes(data);
+            string name = Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(name, data);
+            return name;
+        }
+
+        [Fact]
+        public void FpgaIspSendsTheImageToTheBox()
+        {
+            var s = Stub.Start(Ip);
+            string file = File(3000);
+            try
+            {
+                using (var ui = new Ui())
+                {
+                    Search(ui, ui.Main.fNetwork, 1);
+                    Form f = ui.Main.fFpgaFlash;
+                    ui.Run(() => { f.Show(); ui.Get<TextBox>("tbFile", f).Text = file; });
+                    Press(ui, f, "bStart");
+                    Assert.True(ui.WaitFor(() => ui.Get<TextBox>("tbLog", f).Text.Contains("[QBOX] Image of 3000 bytes written")));
+                    Assert.Equal(System.IO.File.ReadAllBytes(file), s.Box.Image.ToArray());
+                    ProgressBar pb = ui.Get<ProgressBar>("pbProgress", f);
+                    Assert.Equal(3000, ui.Run(() => pb.Value));
+                    Assert.Equal(3000, ui.Run(() => pb.Maximum));
+                }
+            }
+            finally { s.Stop(); System.IO.File.Delete(file); }
+        }
+
+        [Fact]
+        public void FwIspSendsTheFirmwareToAMonitorOfTheMap()
+        {
+            var s = Stub.Start(Ip, 1, 2);
+            string file = File(2000);
+            try
+            {
+                using (var ui = new Ui())
+                {
+                    ui.Run(() =>
+                    {
+                        ui.Main.cMon[0, 0] = new cProduct("M", "Monitor0", 2, 1, "", "", Ip, 3, 0, 2);
+                        ui.Main.MonCnt[0] = 1;
+                    });
+                    Form f = ui.Main.fFlashExpress;
+                    ui.Run(() => { f.Show(); ui.Get<TextBox>("tbFile", f).Text = file; });
+                    Press(ui, f, "bStart");
+                    Assert.True(ui.WaitFor(() => ui.Get<Label>("lbStatus", f).Text == "Done"));
+                    Assert.Equal(System.IO.File.ReadAllBytes(file), s.Box.Firmware[2].ToArray());
+                    Assert.False(s.Box.Firmware.ContainsKey(1));
+                    Assert.Equal(2000, ui.Run(() => ui.Get<ProgressBar>("pbProgress", f).Value));
+                }
+            }
+            finally { s.Stop(); System.IO.File.Delete(file); }
+        }
+
+        [Fact]
+        public void Prc400ListsThePanelAndReadShowsItsEeprom()
+        {
+            var s = Stub.Start(Ip);
+            try
+            {
+                using (var ui = new Ui())
+                {
+                    Search(ui, ui.Main.fNetwork, 1);
+                    Form f = ui.Main.fPRC400;
+                    ui.Run(() => f.Show());
+                    ListView lv = ui.Get<ListView>("lvList", f);
+                    Assert.True(ui.WaitFor(() => lv.Items.Count == 2));
+                    ListViewItem panel = ui.Run(() => lv.Items.Cast<ListViewItem>().First(i => i.Text == "PRC-400"));
+                    Assert.Equal(new[] { "PRC40001", Ip }, ui.Run(() => new[] { panel.SubItems[1].Text, panel.SubItems[2].Text }));
+                    ui.Run(() => panel.Selected = true);
+                    Press(ui, f, "bRead");
+                    Assert.True(ui.WaitFor(() => ui.Get<TextBox>("tbNetwork", f).Text.Length > 0));
+                    string settings = ui.Run(() => ui.Get<TextBox>("tbSettings", f).Text);
+                    Assert.StartsWith("Name: STUDIO A\r\nButton 1: Monitor ID 1\r\n", settings);
+                    Assert.Contains("Button 8: Monitor ID 8", settings);
+                    Assert.Equal("IP: 10.200.0.40\r\nSubnet: 255.255.0.0\r\nGateway: 10.200.0.254\r\nMAC: 02-00-00-C8-00-40",
+                        ui.Run(() => ui.Get<TextBox>("tbNetwork", f).Text));
+                }
+            }
+            finally { s.Stop(); }
+        }
+
+        [Fact]
+        public void StartWithNoFileSaysSoAndSendsNothing()
+        {
+            var s = Stub.Start(Ip, 1);
+            try
+            {
+                using (var ui = new Ui())
+                {
+                    foreach (Form f in new Form[] { ui.Main.fFpgaFlash, ui.Main.fFlashExpress })
+                    {
+                        ui.Run(() => f.Show());
+                        Press(ui, f, "bStart");
+                    }
+                    Assert.True(ui.WaitFor(() => ui.Messages.Count == 2));
+                    Assert.Equal(new[] { "Select an image file.", "Select a firmware file." }, ui.Messages);
+                    ui.Pump(300);
+                    Assert.Empty(s.Log);
+                }
+            }
+            finally { s.Stop(); }
+        }
+    }
+}
