@@ -142,7 +142,7 @@ namespace System_Controller
 
         private void fFlashExpress_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && !Modal)
             {
                 e.Cancel = true;
                 Hide();

@@ -104,7 +104,7 @@ namespace System_Controller
 
         private void fFpgaFlash_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && !Modal)
             {
                 e.Cancel = true;
                 Hide();

@@ -31,7 +31,7 @@ namespace System_Controller
 
         private void fInstallAssistant_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && !Modal)
             {
                 e.Cancel = true;
                 Hide();
