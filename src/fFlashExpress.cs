@@ -24,31 +24,34 @@ namespace System_Controller
             InitializeComponent();
         }
 
-        /// <summary>Offers the monitor behind a found box (its Set ID) as a target too.</summary>
+        /// <summary>Lists the map's monitors, then the monitor behind each found box (its Set ID).</summary>
         public void AddList(int i)
         {
-            Tcpc.Link l = p.ctcp.link[i];
-            targets.Add(new cProduct("", "Box " + l.IpAddress, l.SetID, (int)eInterface.TCPIP, "", "", l.IpAddress, 3, 0, 2));
-            cbMonitor.Items.Add("Box " + l.IpAddress + " ID " + l.SetID);
+            if (Visible)
+                Fill(i + 1);
         }
 
-        private void fFlashExpress_VisibleChanged(object sender, EventArgs e)
+        private void Fill(int boxes)
         {
-            if (!Visible)
-                return;
             targets.Clear();
             cbMonitor.Items.Clear();
             for (int pg = 0; pg < p.totalPageNum; pg++)
             {
                 for (int i = 0; i < p.MonCnt[pg]; i++)
-                {
-                    cProduct c = p.cMon[pg, i];
-                    targets.Add(c);
-                    cbMonitor.Items.Add(c.Name + " ID " + c.ID + " (" + (c.Interface == 0 ? c.ComPort : c.TargetIP) + ")");
-                }
+                    targets.Add(p.cMon[pg, i]);
             }
+            for (int i = 0; i < boxes; i++)
+                targets.Add(new cProduct("", "Box", p.ctcp.link[i].SetID, (int)eInterface.TCPIP, "", "", p.ctcp.link[i].IpAddress, 3, 0, 2));
+            foreach (cProduct c in targets)
+                cbMonitor.Items.Add(c.Name + " ID " + c.ID + " (" + (c.Interface == 0 ? c.ComPort : c.TargetIP) + ")");
             if (cbMonitor.Items.Count > 0)
                 cbMonitor.SelectedIndex = 0;
+        }
+
+        private void fFlashExpress_VisibleChanged(object sender, EventArgs e)
+        {
+            if (Visible)
+                Fill(p.ctcp.IinkCnt);
         }
 
         private void bStart_Click(object sender, EventArgs e)

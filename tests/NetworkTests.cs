@@ -105,6 +105,31 @@ namespace System_Controller.Tests
         }
 
         [Fact]
+        public void NetworkConfigurationShowsTheSelectedMonitorsBox()
+        {
+            var s = Stub.Start(Ip, 1);
+            try
+            {
+                using (var ui = new Ui())
+                {
+                    ui.Run(() =>
+                    {
+                        ui.Main.cMon[0, 0] = new cProduct("M", "Monitor0", 1, 1, "", "", Ip, 3, 0, 2);
+                        ui.Main.MonCnt[0] = 1;
+                        ui.Main.selectedMon = 0;
+                    });
+                    ui.Click("cmsNetworkConfig");
+                    Assert.True(ui.WaitFor(() => Gateway(ui, ui.Main.fNetworkConfig) == "10.200.0.254"));
+
+                    ui.Run(() => { ui.Main.cMon[0, 0].Interface = 0; });
+                    ui.Click("cmsNetworkConfig");
+                    Assert.Contains("Select a monitor connected by TCP/IP.", ui.Messages);
+                }
+            }
+            finally { s.Stop(); }
+        }
+
+        [Fact]
         public void SearchWithNoBoxAnsweringListsNothing()
         {
             using (var ui = new Ui())
