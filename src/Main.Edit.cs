@@ -95,7 +95,6 @@ namespace System_Controller
             b.Text = text;
             b.Location = location;
             b.FlatStyle = FlatStyle.Flat;
-            b.ForeColor = Color.White;
             b.BackColor = Color.SteelBlue;
             b.FlatAppearance.BorderColor = Color.Black;
             b.UseVisualStyleBackColor = false;
@@ -119,9 +118,14 @@ namespace System_Controller
         }
 
         /// <summary>Puts the values edited in the Properties dialog into the selected monitor.</summary>
-        public void applyProperties(string model, string name, int id, int iface, string comPort, string targetIP)
+        public bool applyProperties(string model, string name, int id, int iface, string comPort, string targetIP)
         {
-            if (selectedMon == -1 || name.Trim() == "") { return; }
+            if (name.Trim() == "")
+            {
+                MessageBox.Show("Please enter the monitor name.");
+                return false;
+            }
+            if (selectedMon == -1) { return true; }
             cProduct c = cMon[CurPageNum, selectedMon];
             c.Model = model; c.Name = name; c.ID = id; c.Interface = iface; c.ComPort = comPort; c.TargetIP = targetIP;
             MonIcons[CurPageNum, selectedMon].Text = iconText(selectedMon);
@@ -129,6 +133,7 @@ namespace System_Controller
             showPropertisBox(true);
             writeInformationView(selectedMon);
             writeControlListViewItems();
+            return true;
         }
 
         public void writeInformationView(int i)
@@ -179,6 +184,9 @@ namespace System_Controller
                 foreach (string s in new string[] { "Name", "ID", "Model", "Interface", "Port / Address" })
                     dgvControlList.Columns.Add(s, s);
                 for (int i = 2; i < 5; i++) { dgvControlList.Columns[i].ReadOnly = true; }
+                // Made now, while empty: a grid whose handle is made when its tab first shows
+                // moves the current cell to row 0 and so would select that monitor.
+                IntPtr h = dgvControlList.Handle;
             }
         }
 

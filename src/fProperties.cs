@@ -30,8 +30,10 @@ namespace System_Controller
 
         protected override void bAddOK_Click(object sender, EventArgs e)
         {
-            p.applyProperties(cbAddModel.Text, tbAddName.Text.Trim(), (int)nudAddID.Value, cbAddInterface.SelectedIndex, cbAddComPort.Text, cbAddTargetIP.Text);
-            Close();
+            if (p.applyProperties(cbAddModel.Text, tbAddName.Text.Trim(), (int)nudAddID.Value, cbAddInterface.SelectedIndex, cbAddComPort.Text, cbAddTargetIP.Text))
+            {
+                Close();
+            }
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)

@@ -122,8 +122,14 @@ namespace System_Controller.Tests
             {
                 AddTwo(ui);
                 var dgv = ui.Get<DataGridView>("dgvControlList");
+                Drag(ui, Icon(ui, 1), 5, 5, 5, 5, 5, 5);
+                ui.Run(() => { var tp = ui.Get<TabPage>("tpControlListview"); ((TabControl)tp.Parent).SelectedTab = tp; });
+                Assert.True(ui.WaitFor(() => dgv.CurrentCell.RowIndex == 1));
+                Assert.Equal(1, ui.Run(() => ui.Main.selectedMon));
+                Drag(ui, Icon(ui, 0), 5, 5, 5, 5, 5, 5);
                 ui.Run(() =>
                 {
+                    dgv.Focus();
                     dgv.CurrentCell = dgv.Rows[1].Cells[0];
                     dgv.BeginEdit(true);
                     dgv.EditingControl.Text = "Gallery";
