@@ -419,13 +419,16 @@ namespace System_Controller
 				for (int j = 0; j < MonCnt[i + 1]; j++) {
 					cMon[i, j] = new cProduct(cMon[i + 1, j].Model, cMon[i + 1, j].Name, cMon[i + 1, j].ID, cMon[i + 1, j].Interface, cMon[i + 1, j].ComPort, cMon[i + 1, j].MyIP, cMon[i + 1, j].TargetIP, cMon[i + 1, j].Status, cMon[i + 1, j].Input, cMon[i + 1, j].Locked);
 					MonIcons[i, j] = MonIcons[i + 1, j];
-					MonCnt[i] = MonCnt[i + 1];
 				}
+				MonCnt[i] = MonCnt[i + 1];
 			}
 			// The tab is removed only after the data has been shifted, so tab index and cMon page
 			// index still match.
 			tcPage.TabPages.RemoveAt(selIndex);
-			MonCnt[selIndex] = 0;
+			MonCnt[totalPageNum - 1] = 0;
+			// The selection can stay at the same index, which raises no event: the panel is
+			// rebuilt for the page that now stands there.
+			tcPage_SelectedIndexChanged(tcPage, EventArgs.Empty);
 
 			totalPageNum--;
 			if (totalPageNum == 1) { msDeletePage.Enabled = false; }

@@ -216,6 +216,12 @@ namespace System_Controller.Tests
                 Assert.Equal("Studio B", Cell(ui, "dgvInformation", 1, 0));
                 Assert.Equal(2, Rows(ui, "dgvControlList"));
 
+                ui.Click("msDeletePage");
+                Assert.Equal("Cams", ui.Run(() => tc.TabPages[0].Text));
+                Assert.Equal(1, Count(ui));
+                Assert.Equal("Roof #1", Icon(ui, 0).Text);
+                Assert.Equal(1, ui.Run(() => ui.Get<Panel>("pControlPanel").Controls.Count));
+
                 ui.Click("msNew");
                 Assert.Contains(ui.Messages, m => m.Contains("new setting"));
                 Assert.Equal(1, ui.Run(() => tc.TabCount));
