@@ -35,12 +35,8 @@ namespace System_Controller
             int n = MonCnt[CurPageNum];
             if (n >= 99)
                 return;
-            cMon[CurPageNum, n] = new cProduct(cMon[CurPageNum, n].Model, "Monitor" + n, l.SetID, (int)eInterface.TCPIP, "", myIP, l.IpAddress, 3, 0, 2);
-            cVal[CurPageNum, n] = new cValue();
-            addMonitor("Monitor" + n, "Monitor" + n, new Point(20 + 110 * (n % 6), 20 + 90 * (n / 6)));
-            MonCnt[CurPageNum]++;
-            writeInformationView(n);
-            writeControlListViewItems();
+            if (addNewMonitor(cMon[CurPageNum, n].Model, "Monitor" + n, l.SetID, (int)eInterface.TCPIP, "", l.IpAddress))
+                cMon[CurPageNum, n].MyIP = myIP;
         }
     }
 }
