@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -33,6 +34,10 @@ namespace System_Controller.Tests
             {
                 if (thread == null)
                 {
+                    // Mono's file dialog remembers its last folder, and a folder that is gone breaks
+                    // it: the tests' own home (test.runsettings) starts without that memory.
+                    string home = Environment.GetEnvironmentVariable("HOME") ?? "";
+                    if (home.EndsWith("system-controller-tests")) File.Delete(Path.Combine(home, ".mono/mwf_config"));
                     var ready = new ManualResetEvent(false);
                     thread = new Thread(() =>
                     {
