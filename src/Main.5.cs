@@ -547,7 +547,7 @@ namespace System_Controller
             this.bClearLog.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.bClearLog.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.bClearLog.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.bClearLog.Location = new System.Drawing.Point(549, 231);
+            this.bClearLog.Location = new System.Drawing.Point(549, 119);
             this.bClearLog.Name = "bClearLog";
             this.bClearLog.Size = new System.Drawing.Size(89, 22);
             this.bClearLog.TabIndex = 84;

@@ -16,6 +16,15 @@ namespace System_Controller
             InitializeComponent();
             cbAddComPort.Items.AddRange(System.IO.Ports.SerialPort.GetPortNames());
             if (cbAddComPort.Items.Count > 0) { cbAddComPort.SelectedIndex = 0; }
+            cbAddInterface.SelectedIndex = 0;
+        }
+
+        /// <summary>The ID the box shows: under Mono, Value may not have taken the typed text yet.</summary>
+        protected int TypedID()
+        {
+            decimal id;
+            if (decimal.TryParse(nudAddID.Text, out id)) { nudAddID.Value = Math.Max(nudAddID.Minimum, Math.Min(nudAddID.Maximum, id)); }
+            return (int)nudAddID.Value;
         }
 
         /// <summary>Adds a box found by the network search to the target addresses.</summary>
@@ -26,7 +35,7 @@ namespace System_Controller
 
         protected virtual void bAddOK_Click(object sender, EventArgs e)
         {
-            if (p.addNewMonitor(cbAddModel.Text, tbAddName.Text.Trim(), (int)nudAddID.Value, cbAddInterface.SelectedIndex, cbAddComPort.Text, cbAddTargetIP.Text))
+            if (p.addNewMonitor(cbAddModel.Text, tbAddName.Text.Trim(), TypedID(), cbAddInterface.SelectedIndex, cbAddComPort.Text, cbAddTargetIP.Text))
             {
                 DialogResult = DialogResult.OK;
             }

@@ -30,7 +30,7 @@ namespace System_Controller
 
         protected override void bAddOK_Click(object sender, EventArgs e)
         {
-            if (p.applyProperties(cbAddModel.Text, tbAddName.Text.Trim(), (int)nudAddID.Value, cbAddInterface.SelectedIndex, cbAddComPort.Text, cbAddTargetIP.Text))
+            if (p.applyProperties(cbAddModel.Text, tbAddName.Text.Trim(), TypedID(), cbAddInterface.SelectedIndex, cbAddComPort.Text, cbAddTargetIP.Text))
             {
                 Close();
             }

@@ -10,7 +10,8 @@ namespace System_Controller.Tests
     {
         static MouseEventArgs Left(int x, int y) { return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0); }
 
-        /// <summary>Map > Add Monitor as the user does it: the modal dialog opens, is filled, OK.</summary>
+        /// <summary>Map > Add Monitor as the user does it: the modal dialog opens, is filled, OK. The ID is
+        /// typed into the box; an interface of -1 is left as the dialog opens.</summary>
         static void Add(Ui ui, string name, int id, string model, int iface, string port, string ip)
         {
             ui.Main.BeginInvoke(new Action(() => ui.Click("msAdd")));
@@ -18,8 +19,10 @@ namespace System_Controller.Tests
             ui.Run(() =>
             {
                 fAdd f = ui.Main.fAdd;
-                f.cbAddModel.Text = model; f.tbAddName.Text = name; f.nudAddID.Value = id;
-                f.cbAddInterface.SelectedIndex = iface; f.cbAddComPort.Text = port; f.cbAddTargetIP.Text = ip;
+                f.cbAddModel.Text = model; f.tbAddName.Text = name;
+                foreach (Control c in f.nudAddID.Controls) if (c is TextBox) c.Text = id.ToString();
+                if (iface >= 0) f.cbAddInterface.SelectedIndex = iface;
+                f.cbAddComPort.Text = port; f.cbAddTargetIP.Text = ip;
                 f.bAddOK.PerformClick();
             });
             Assert.True(ui.WaitFor(() => !ui.Main.fAdd.Visible));
@@ -27,7 +30,7 @@ namespace System_Controller.Tests
 
         static void AddTwo(Ui ui)
         {
-            Add(ui, "Studio A", 3, "PVB-224-3G", 0, "COM1", "");
+            Add(ui, "Studio A", 3, "PVB-224-3G", -1, "COM1", "");
             Add(ui, "Studio B", 7, "X-132", 1, "", "127.0.0.11");
         }
 
@@ -69,6 +72,9 @@ namespace System_Controller.Tests
                 Assert.Equal("127.0.0.11", Cell(ui, "dgvControlList", 1, 4));
                 var b = ui.Run(() => ui.Main.cMon[0, 1]);
                 Assert.Equal(new object[] { "X-132", 7, 1, "127.0.0.11" }, new object[] { b.Model, b.ID, b.Interface, b.TargetIP });
+
+                Drag(ui, Icon(ui, 0), 5, 5, 5, 5, 5, 5);
+                Assert.Equal("RS-232C", ui.Run(() => ui.Get<ToolStripStatusLabel>("tsslInterface").Text));
             }
         }
 

@@ -1,23 +1,33 @@
+extern alias stub;
 using System.Windows.Forms;
 using Xunit;
+using Server = stub::DeviceStub.Server;
 
 namespace System_Controller.Tests
 {
     public class MainWindowTests
     {
         [Fact]
-        public void WindowOpensWithItsMenusTabsAndStatusBar()
+        public void ClearLogInsideTheEventLogPageEmptiesTheLog()
         {
-            using (var ui = new Ui())
+            Server s = Stub.Start("127.0.0.15", 1);
+            try
             {
-                Assert.True(ui.Run(() => ui.Main.Visible));
-                Assert.Equal("Edit Mode", ui.Run(() => ui.Get<ToolStripStatusLabel>("tsslMode").Text));
-                Assert.Equal("Page1", ui.Run(() => ui.Get<TabControl>("tcPage").TabPages[0].Text));
-                var tabs = ui.Run(() => ui.Get<TabControl>("tcControl").TabPages.Count);
-                Assert.Equal(6, tabs);
-                Assert.Equal(6, ui.Run(() => ui.Get<MenuStrip>("menuStrip").Items.Count));
-                Assert.True(ui.Run(() => ui.Get<GroupBox>("gbAudio").Parent == ui.Get<TabPage>("tpAudio")));
+                using (var ui = new Ui())
+                {
+                    ControlModeTests.Add(ui, "Left", 1, "127.0.0.15");
+                    ui.Click("bStartControl");
+                    ui.Click("bStartControl");
+                    Assert.Contains("Connected at port 5009", ControlModeTests.Log(ui));
+                    TabPage page = ui.Get<TabPage>("tpLog");
+                    Button clear = ui.Get<Button>("bClearLog");
+                    ui.Run(() => ((TabControl)page.Parent).SelectedTab = page);
+                    Assert.True(ui.Run(() => page.ClientRectangle.Contains(clear.Bounds) && clear.Visible), ui.Run(() => clear.Bounds + " in " + page.ClientRectangle));
+                    ui.Click("bClearLog");
+                    Assert.Equal("", ControlModeTests.Log(ui));
+                }
             }
+            finally { s.Stop(); }
         }
     }
 }
