@@ -116,9 +116,12 @@ namespace System_Controller
         {
             RadioButton[] src = SourceRadios(), pip = PipRadios();
             Array codes = Enum.GetValues(typeof(eSource));
+            bool k4 = cMon[CurPageNum, selectedMon].Model == "BVB4K";
             for (int i = 0; i < pip.Length; i++)
             {
-                pip[i].Enabled = src[i].Visible && !src[i].Checked;
+                // The model decides, not Visible: a radio on a tab page not showing reports Visible false.
+                bool has = !k4 || src[i] == rbHDMI || src[i] == rbSDI1 || src[i] == rbSDI2;
+                pip[i].Enabled = has && !src[i].Checked;
                 pip[i].Checked = (int)codes.GetValue(i) == cVal[CurPageNum, selectedMon].PipSource;
             }
         }

@@ -71,6 +71,24 @@ namespace System_Controller.Tests
         }
 
         [Fact]
+        public void APipSourcePickedWithThePipTabShowingReachesTheMonitor()
+        {
+            Server s = Stub.Start(IP, 1, 2);
+            try
+            {
+                using (var ui = new Ui())
+                {
+                    ui.Run(() => ui.Get<TabControl>("tcControl").SelectedTab = ui.Get<TabPage>("tpPIP"));
+                    Select(ui, 0);
+                    Assert.True(ui.Run(() => ui.Get<RadioButton>("rbPipSDI1").Enabled));
+                    ui.Click("rbPipSDI1");
+                    Assert.True(ui.WaitFor(() => Has(s, 1, ePARAM.PIPSOURCE, 15)));
+                }
+            }
+            finally { s.Stop(); }
+        }
+
+        [Fact]
         public void ReadAllParametersShowsTheMonitorsValues()
         {
             Server s = Stub.Start(IP, 1, 2);
