@@ -142,10 +142,14 @@ namespace System_Controller
             bWriteValue = write;
         }
 
+        /// <summary>Clamps a typed value to the bar's range and sets the bar, or sends it again when the bar has it already.
+        /// The picture bars' boxes show raw - 50, so for them value is the shown one, and so is the result.</summary>
         private int hTextBox_CheckRange(HScrollBar bar, int value)
         {
-            value = Math.Max(bar.Minimum, Math.Min(value, bar.Maximum - bar.LargeChange + 1));
-            bar.Value = value;
+            int shift = Array.IndexOf(new HScrollBar[] { hsbVideoBrightness, hsbVideoContrast, hsbVideoColor, hsbVideoSharpness, hsbVideoTint }, bar) >= 0 ? 50 : 0;
+            value = Math.Max(bar.Minimum - shift, Math.Min(value, bar.Maximum - bar.LargeChange + 1 - shift));
+            if (bar.Value == value + shift) hScrollChangedEvent(bar, EventArgs.Empty);
+            bar.Value = value + shift;
             return value;
         }
 

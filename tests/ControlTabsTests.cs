@@ -51,7 +51,7 @@ namespace System_Controller.Tests
                     Assert.True(ui.WaitFor(() => m.LastKey == 1));
 
                     ui.Run(() => ui.Get<HScrollBar>("hsbVideoBrightness").Value = 70);
-                    Return(ui, "tbVideoContrast", "64");
+                    Return(ui, "tbVideoContrast", "14");
                     Pick(ui, "cbAudioMainOut", 1);
                     Pick(ui, "cbMarkerEn", 1);
                     Pick(ui, "cbFuncGamma", 2);
@@ -130,12 +130,22 @@ namespace System_Controller.Tests
                     Select(ui, 0);
                     HScrollBar bar = ui.Get<HScrollBar>("hsbVideoBrightness");
                     int top = ui.Run(() => bar.Maximum - bar.LargeChange + 1);
+                    // The picture boxes show raw - 50: Enter takes and shows the shown value, and sends it again.
                     Return(ui, "tbVideoBrightness", "250");
                     Assert.Equal(top, ui.Run(() => bar.Value));
+                    Assert.Equal((top - 50) + " ", ui.Run(() => ui.Get<TextBox>("tbVideoBrightness").Text));
                     Assert.True(ui.WaitFor(() => Has(s, 1, ePARAM.BRIGHTNESS, top)));
                     Return(ui, "tbVideoBrightness", "");
-                    Assert.Equal(bar.Minimum, ui.Run(() => bar.Value));
-                    Assert.True(ui.WaitFor(() => Has(s, 1, ePARAM.BRIGHTNESS, 0)));
+                    Assert.Equal(49, ui.Run(() => bar.Value));
+                    Assert.True(ui.WaitFor(() => Has(s, 1, ePARAM.BRIGHTNESS, 49)));
+                    ui.Run(() => bar.Value = 70);
+                    Assert.True(ui.WaitFor(() => Has(s, 1, ePARAM.BRIGHTNESS, 70)));
+                    s.Monitors[1].Set("BRIGHTNESS", 0);
+                    Return(ui, "tbVideoBrightness", ui.Run(() => ui.Get<TextBox>("tbVideoBrightness").Text));
+                    Assert.Equal("20 ", ui.Run(() => ui.Get<TextBox>("tbVideoBrightness").Text));
+                    Assert.True(ui.WaitFor(() => Has(s, 1, ePARAM.BRIGHTNESS, 70)));
+                    Return(ui, "tbAudioVolume", "30");
+                    Assert.True(ui.WaitFor(() => Has(s, 1, ePARAM.VOLUME, 30)));
 
                     Pick(ui, "cbFuncSetID", 0);
                     Assert.Contains("Error : SetID cannot use the #0", ui.Messages);
