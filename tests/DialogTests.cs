@@ -137,7 +137,7 @@ namespace System_Controller.Tests
         }
 
         [Fact]
-        public void F1InControlModePressesFunctionKey1OnTheMonitor()
+        public void ShortcutKeysReachTheMonitorAndAFocusedComboKeepsItsKeys()
         {
             Server s = Stub.Start(IP, 1);
             try
@@ -145,9 +145,19 @@ namespace System_Controller.Tests
                 using (var ui = new Ui())
                 {
                     Connect(ui);
-                    Assert.True(ui.Run(() => ui.Main.KeyPreview));
-                    ui.Call("ShortcutEvent", ui.Main, new KeyEventArgs(Keys.F1));
+                    Button icon = ui.Run(() => ui.Main.MonIcons[0, 0]);
+                    ui.Press(icon, Keys.F1);
                     Assert.True(ui.WaitFor(() => s.Monitors[1].LastKey == 13));
+                    ui.Press(icon, Keys.Enter);
+                    Assert.True(ui.WaitFor(() => s.Monitors[1].LastKey == 6));
+
+                    ComboBox temp = ui.Get<ComboBox>("cbVideoColorTemp");
+                    ui.Run(() => ui.Get<TabControl>("tcControl").SelectedTab = ui.Get<TabPage>("tpVideo"));
+                    int index = ui.Run(() => temp.SelectedIndex);
+                    ui.Press(temp, Keys.Down);
+                    Assert.Equal(index + 1, ui.Run(() => temp.SelectedIndex));
+                    Assert.True(ui.WaitFor(() => s.Monitors[1].Values[(int)ePARAM.COLORTEMP] == index + 1));
+                    lock (s.Log) Assert.DoesNotContain(s.Log, l => l.Contains("KEY 03"));
                 }
             }
             finally { s.Stop(); }
@@ -172,6 +182,13 @@ namespace System_Controller.Tests
             }
         }
 
+        /// <summary>Setup > User Level, a modal dialog as the program shows it.</summary>
+        static void Open(Ui ui, fUserLevel f)
+        {
+            ui.Main.BeginInvoke(new Action(() => ui.Click("msUserLevel")));
+            Assert.True(ui.WaitFor(() => f.Visible));
+        }
+
         static void Enter(Ui ui, fUserLevel f, string level, string pin, string button)
         {
             ui.Run(() =>
@@ -179,7 +196,7 @@ namespace System_Controller.Tests
                 ui.Get<ComboBox>("cbLevel", f).Text = level;
                 f.tbPassword.Text = pin;
             });
-            ui.CallOn(f, button + "_Click", f, EventArgs.Empty);
+            ui.Run(() => ui.Get<Button>(button, f).PerformClick());
         }
 
         [Fact]
@@ -192,16 +209,20 @@ namespace System_Controller.Tests
                 ui.Call("MouseEvent", panel, Press(MouseButtons.Right));
                 Assert.False(ui.Run(() => menu.Visible));
 
+                Open(ui, f);
                 Enter(ui, f, "Developer", "1111", "bOK");
                 Assert.True(ui.WaitFor(() => ui.Messages.Count == 1));
                 Assert.Equal(eUserLevel.Supervisor, ui.Run(() => ui.Main.SelectedUserLevel));
+                Assert.True(ui.Run(() => f.Visible));
 
                 Enter(ui, f, "Developer", "0000", "bOK");
+                Assert.True(ui.WaitFor(() => !f.Visible));
                 Assert.Equal(eUserLevel.Developer, ui.Run(() => ui.Main.SelectedUserLevel));
                 Assert.Equal("Developer", ui.Run(() => ui.Get<ToolStripStatusLabel>("tsslUserLevel").Text));
                 ui.Call("MouseEvent", panel, Press(MouseButtons.Right));
                 Assert.True(ui.Run(() => menu.Visible));
-                ui.Run(() => menu.Close());
+                ui.Press(panel, Keys.Escape);
+                Assert.False(ui.Run(() => menu.Visible));
                 Assert.Single(ui.Messages);
             });
         }
@@ -213,6 +234,7 @@ namespace System_Controller.Tests
             {
                 var newPin = ui.Get<TextBox>("tbNewPin", f);
                 Func<string> state = () => ui.Run(() => f.bChangePin.Text);
+                Open(ui, f);
                 Enter(ui, f, "User", "1111", "bChangePin");
                 Assert.True(ui.WaitFor(() => ui.Messages.Count == 1));
                 Assert.Equal("Change Pin", state());
@@ -220,13 +242,14 @@ namespace System_Controller.Tests
                 Enter(ui, f, "User", "2222", "bChangePin");
                 Assert.Equal("Save Pin", state());
                 ui.Run(() => newPin.Text = "4321");
-                ui.CallOn(f, "bChangePin_Click", f, EventArgs.Empty);
+                ui.Run(() => f.bChangePin.PerformClick());
                 Assert.True(ui.WaitFor(() => ui.Messages.Count == 2));
                 Assert.Contains("User=4321", File.ReadAllLines(PinFile));
 
                 Enter(ui, f, "User", "2222", "bOK");
                 Assert.True(ui.WaitFor(() => ui.Messages.Count == 3));
                 Enter(ui, f, "User", "4321", "bOK");
+                Assert.True(ui.WaitFor(() => !f.Visible));
                 Assert.Equal(eUserLevel.User, ui.Run(() => ui.Main.SelectedUserLevel));
             });
         }

@@ -157,6 +157,19 @@ namespace System_Controller.Tests
             });
         }
 
+        /// <summary>Focuses control c and posts a key down and up to it: the key takes the window's message loop, as a user's does.</summary>
+        public void Press(Control c, Keys key)
+        {
+            Type x = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            MethodInfo post = x.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            Run(() =>
+            {
+                c.Focus();
+                foreach (int m in new[] { 0x100, 0x101 }) post.Invoke(null, new object[] { c.Handle, Enum.ToObject(msg, m), (IntPtr)(int)key, IntPtr.Zero });
+            });
+            Pump(200);
+        }
+
         public void Dispose()
         {
             Run(() =>
