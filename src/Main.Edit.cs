@@ -143,8 +143,17 @@ namespace System_Controller
             cProduct c = cMon[CurPageNum, i];
             bool read = c.Status < 2;
             dgvInformation.Rows[i].SetValues(c.Name, c.ID, strPower[c.Status],
-                read ? ((eSource)c.Input).ToString() : "", read ? c.Aspect.ToString() : "", read ? c.ColorTemp.ToString() : "",
+                read ? inputName(c) : "", read ? c.Aspect.ToString() : "", read ? c.ColorTemp.ToString() : "",
                 read ? c.HRes + "x" + c.VRes : "", read ? c.Temperature.ToString() : "", read ? (c.Locked == 1 ? "Locked" : "Unlocked") : "");
+        }
+
+        /// <summary>The input's name by the model's own codes, as the Control tab reads them.</summary>
+        private string inputName(cProduct c)
+        {
+            if (c.Input == 13) return "2SI";
+            if (c.Model != "BVB4K") return ((eSource)c.Input).ToString();
+            int k = Array.IndexOf(new int[] { 8, 10, 11, 12 }, c.Input);
+            return k >= 0 ? new string[] { "HDMI", "SDI1", "SDI2", "Quad" }[k] : c.Input.ToString();
         }
 
         public void clearInformationView(int i)
