@@ -263,7 +263,9 @@ namespace System_Controller.Tests
                 fAbout a = ui.Main.fAbout;
                 Assert.True(ui.Run(() => a.Visible));
                 Assert.Equal("System Controller", ui.Run(() => ui.Get<Label>("lbName", a).Text));
-                Assert.Contains(Application.ProductVersion, ui.Run(() => ui.Get<Label>("lbVersion", a).Text));
+                Label v = ui.Get<Label>("lbVersion", a);
+                Assert.Matches(@"^Version \d+(\.\d+)+$", ui.Run(() => v.Text));
+                Assert.True(ui.Run(() => TextRenderer.MeasureText(v.Text, v.Font).Width <= v.Width));
                 ui.Run(() => ui.Get<Button>("bOK", a).PerformClick());
                 Assert.False(ui.Run(() => a.Visible || a.IsDisposed));
                 ui.Click("msAbout");
