@@ -92,7 +92,7 @@ namespace System_Controller.Tests
         public void ReadAllParametersShowsTheMonitorsValues()
         {
             Server s = Stub.Start(IP, 1, 2);
-            s.Monitors[2].Set("BRIGHTNESS", 70); s.Monitors[2].Set("VOLUME", 30); s.Monitors[2].Set("GAMMA", 2);
+            s.Monitors[2].Set("BRIGHTNESS", 70); s.Monitors[2].Set("VOLUME", 100); s.Monitors[2].Set("GAMMA", 2);
             s.Monitors[2].Set("PIPEN", 1); s.Monitors[2].Umd = "STUDIO";
             try
             {
@@ -106,7 +106,7 @@ namespace System_Controller.Tests
                         Assert.Equal("100%", ui.Get<ToolStripStatusLabel>("tsslProgress").Text);
                         Assert.Equal(70, ui.Get<HScrollBar>("hsbVideoBrightness").Value);
                         Assert.Equal("20 ", ui.Get<TextBox>("tbVideoBrightness").Text);
-                        Assert.Equal(30, ui.Get<HScrollBar>("hsbAudioVolume").Value);
+                        Assert.Equal(100, ui.Get<HScrollBar>("hsbAudioVolume").Value);
                         Assert.Equal(2, ui.Get<ComboBox>("cbFuncGamma").SelectedIndex);
                         Assert.Equal(1, ui.Get<ComboBox>("cbPipEn").SelectedIndex);
                         Assert.StartsWith("STUDIO", ui.Get<TextBox>("tbUMDChar").Text);
