@@ -143,15 +143,6 @@ namespace System_Controller
             }
         }
 
-        private void fFlashExpress_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (e.CloseReason == CloseReason.UserClosing && !Modal)
-            {
-                e.Cancel = true;
-                Hide();
-            }
-        }
-
         private void InitializeComponent()
         {
             this.cbMonitor = new System.Windows.Forms.ComboBox();
@@ -217,7 +208,6 @@ namespace System_Controller
             this.Name = "fFlashExpress";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "F/W ISP";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.fFlashExpress_FormClosing);
             this.VisibleChanged += new System.EventHandler(this.fFlashExpress_VisibleChanged);
             this.ResumeLayout(false);
             this.PerformLayout();

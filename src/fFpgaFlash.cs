@@ -102,15 +102,6 @@ namespace System_Controller
             }
         }
 
-        private void fFpgaFlash_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (e.CloseReason == CloseReason.UserClosing && !Modal)
-            {
-                e.Cancel = true;
-                Hide();
-            }
-        }
-
         private void InitializeComponent()
         {
             this.cbBox = new System.Windows.Forms.ComboBox();
@@ -179,7 +170,6 @@ namespace System_Controller
             this.Name = "fFpgaFlash";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "FPGA ISP";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.fFpgaFlash_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

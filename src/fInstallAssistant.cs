@@ -29,15 +29,6 @@ namespace System_Controller
                 fNetwork.FillAddresses(cbAddress, p.ctcp);
         }
 
-        private void fInstallAssistant_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (e.CloseReason == CloseReason.UserClosing && !Modal)
-            {
-                e.Cancel = true;
-                Hide();
-            }
-        }
-
         private void bSearch_Click(object sender, EventArgs e)
         {
             fNetwork.Search(cbAddress, lvList, p.ctcp);
@@ -47,7 +38,7 @@ namespace System_Controller
         {
             foreach (ListViewItem item in lvList.CheckedItems)
                 p.AddFoundMonitor(p.ctcp.link[item.Index], cbAddress.Text);
-            Hide();
+            Close();
         }
 
         private void InitializeComponent()
@@ -108,7 +99,6 @@ namespace System_Controller
             this.Name = "fInstallAssistant";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Control Map Wizard";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.fInstallAssistant_FormClosing);
             this.VisibleChanged += new System.EventHandler(this.fInstallAssistant_VisibleChanged);
             this.ResumeLayout(false);
         }

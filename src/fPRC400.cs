@@ -70,15 +70,6 @@ namespace System_Controller
                 + "\r\nGateway: " + Eeprom.Address(PRC400Eep, Eeprom.Gateway) + "\r\nMAC: " + Eeprom.MacText(PRC400Eep);
         }
 
-        private void fPRC400_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (e.CloseReason == CloseReason.UserClosing && !Modal)
-            {
-                e.Cancel = true;
-                Hide();
-            }
-        }
-
         private void InitializeComponent()
         {
             this.lvList = new System.Windows.Forms.ListView();
@@ -137,7 +128,6 @@ namespace System_Controller
             this.Name = "fPRC400";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "PRC-400";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.fPRC400_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

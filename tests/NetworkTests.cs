@@ -10,12 +10,27 @@ namespace System_Controller.Tests
     {
         internal const string Ip = "127.0.0.14";
 
-        /// <summary>Shows f and searches from the namespace's address; only inside stubs/netns.sh.</summary>
-        internal static ListView Search(Ui ui, Form f, int expected)
+        /// <summary>Opens the modal form f through its menu item as the program does.</summary>
+        internal static void Open(Ui ui, string menu, Form f)
+        {
+            ui.Main.BeginInvoke(new Action(() => ui.Click(menu)));
+            Assert.True(ui.WaitFor(() => f.Visible));
+        }
+
+        /// <summary>Closes the modal form f and waits until its ShowDialog has returned.</summary>
+        internal static void Close(Ui ui, Form f)
+        {
+            ui.Run(() => f.Close());
+            Assert.True(ui.WaitFor(() => !f.Visible && !f.Modal));
+        }
+
+        /// <summary>Opens f through its menu item and searches from the namespace's address; only
+        /// inside stubs/netns.sh.</summary>
+        internal static ListView Search(Ui ui, string menu, Form f, int expected)
         {
             Assert.True(Environment.GetEnvironmentVariable("NETNS_SEARCH") == "1",
                 "search tests broadcast: run them inside stubs/netns.sh");
-            ui.Run(() => f.Show());
+            Open(ui, menu, f);
             Assert.Equal("10.200.0.1", ui.Run(() => ui.Get<ComboBox>("cbAddress", f).Text));
             ListView lv = ui.Get<ListView>("lvList", f);
             Press(ui, f, "bSearch");
@@ -36,7 +51,7 @@ namespace System_Controller.Tests
         }
 
         [Fact]
-        public void SearchListsTheBoxAndChoosingItShowsItsAddressSettings()
+        public void SearchListsTheBoxChoosingItShowsItsSettingsAndApplyChangesTheGateway()
         {
             var s = Stub.Start(Ip, 1);
             try
@@ -44,30 +59,13 @@ namespace System_Controller.Tests
                 using (var ui = new Ui())
                 {
                     fNetwork f = ui.Main.fNetwork;
-                    ListView lv = Search(ui, f, 1);
+                    ListView lv = Search(ui, "msNetwork", f, 1);
                     Assert.Equal(new[] { "QBOX0001", Ip, "02-00-00-C8-00-01", "Off", "1", "1.00" },
                         ui.Run(() => new[] { 0, 1, 2, 3, 4, 5 }.Select(i => lv.Items[0].SubItems[i].Text).ToArray()));
                     ui.Run(() => lv.Items[0].Selected = true);
                     Assert.True(ui.WaitFor(() => Gateway(ui, f) == "10.200.0.254"));
                     Assert.Equal(Ip, ui.Run(() => ui.Get<TextBox>("tbIP", f).Text));
                     Assert.Equal("255.255.0.0", ui.Run(() => ui.Get<TextBox>("tbSubnet", f).Text));
-                }
-            }
-            finally { s.Stop(); }
-        }
-
-        [Fact]
-        public void ApplyChangesTheBoxGatewayAndChoosingItAgainShowsIt()
-        {
-            var s = Stub.Start(Ip, 1);
-            try
-            {
-                using (var ui = new Ui())
-                {
-                    fNetwork f = ui.Main.fNetwork;
-                    ListView lv = Search(ui, f, 1);
-                    ui.Run(() => lv.Items[0].Selected = true);
-                    Assert.True(ui.WaitFor(() => Gateway(ui, f) == "10.200.0.254"));
                     ui.Run(() => ui.Get<TextBox>("tbGateway", f).Text = "10.200.1.1");
                     Press(ui, f, "bApply");
                     Assert.True(ui.WaitFor(() => s.Box.Gateway[2] == 1));
@@ -84,7 +82,7 @@ namespace System_Controller.Tests
         }
 
         [Fact]
-        public void WizardFindsTheBoxAndAddsItsMonitorToThePage()
+        public void WizardFindsTheBoxAndFinishAddsItsMonitorAndGivesTheWindowBack()
         {
             var s = Stub.Start(Ip, 3);
             s.Box.SetID = 3;
@@ -93,12 +91,12 @@ namespace System_Controller.Tests
                 using (var ui = new Ui())
                 {
                     Form f = ui.Main.fInstallAssistant;
-                    Search(ui, f, 1);
+                    Search(ui, "msInstallationWizard", f, 1);
                     Press(ui, f, "bFinish");
                     Assert.Equal(1, ui.Main.MonCnt[0]);
                     cProduct c = ui.Main.cMon[0, 0];
                     Assert.Equal(new object[] { 3, 1, Ip, "10.200.0.1" }, new object[] { c.ID, c.Interface, c.TargetIP, c.MyIP });
-                    Assert.False(ui.Run(() => f.Visible));
+                    Assert.True(ui.WaitFor(() => !f.Visible && ui.Main.Enabled));
                 }
             }
             finally { s.Stop(); }
@@ -134,7 +132,7 @@ namespace System_Controller.Tests
         {
             using (var ui = new Ui())
             {
-                Search(ui, ui.Main.fNetwork, 0);
+                Search(ui, "msNetwork", ui.Main.fNetwork, 0);
                 Assert.Equal(0, ui.Main.ctcp.IinkCnt);
             }
         }

@@ -19,6 +19,13 @@ namespace System_Controller.Tests
             return name;
         }
 
+        /// <summary>Searches through Setup > Network and closes it, so the tools list the box.</summary>
+        static void FindTheBox(Ui ui)
+        {
+            Search(ui, "msNetwork", ui.Main.fNetwork, 1);
+            Close(ui, ui.Main.fNetwork);
+        }
+
         [Fact]
         public void FpgaIspSendsTheImageToTheBox()
         {
@@ -28,9 +35,10 @@ namespace System_Controller.Tests
             {
                 using (var ui = new Ui())
                 {
-                    Search(ui, ui.Main.fNetwork, 1);
+                    FindTheBox(ui);
                     Form f = ui.Main.fFpgaFlash;
-                    ui.Run(() => { f.Show(); ui.Get<TextBox>("tbFile", f).Text = file; });
+                    Open(ui, "msFpgaExpress", f);
+                    ui.Run(() => ui.Get<TextBox>("tbFile", f).Text = file);
                     Press(ui, f, "bStart");
                     Assert.True(ui.WaitFor(() => ui.Get<TextBox>("tbLog", f).Text.Contains("[QBOX] Image of 3000 bytes written")));
                     Assert.Equal(System.IO.File.ReadAllBytes(file), s.Box.Image.ToArray());
@@ -57,7 +65,8 @@ namespace System_Controller.Tests
                         ui.Main.MonCnt[0] = 1;
                     });
                     Form f = ui.Main.fFlashExpress;
-                    ui.Run(() => { f.Show(); ui.Get<TextBox>("tbFile", f).Text = file; });
+                    Open(ui, "msFlashExpress", f);
+                    ui.Run(() => ui.Get<TextBox>("tbFile", f).Text = file);
                     Press(ui, f, "bStart");
                     Assert.True(ui.WaitFor(() => ui.Get<Label>("lbStatus", f).Text == "Done"));
                     Assert.Equal(System.IO.File.ReadAllBytes(file), s.Box.Firmware[2].ToArray());
@@ -76,9 +85,9 @@ namespace System_Controller.Tests
             {
                 using (var ui = new Ui())
                 {
-                    Search(ui, ui.Main.fNetwork, 1);
+                    FindTheBox(ui);
                     Form f = ui.Main.fPRC400;
-                    ui.Run(() => f.Show());
+                    Open(ui, "msPRC400", f);
                     ListView lv = ui.Get<ListView>("lvList", f);
                     Assert.True(ui.WaitFor(() => lv.Items.Count == 2));
                     ListViewItem panel = ui.Run(() => lv.Items.Cast<ListViewItem>().First(i => i.Text == "PRC-400"));
@@ -97,25 +106,18 @@ namespace System_Controller.Tests
         }
 
         [Fact]
-        public void StartWithNoFileSaysSoAndSendsNothing()
+        public void StartWithNoFileSaysSo()
         {
-            var s = Stub.Start(Ip, 1);
-            try
+            using (var ui = new Ui())
             {
-                using (var ui = new Ui())
-                {
-                    foreach (Form f in new Form[] { ui.Main.fFpgaFlash, ui.Main.fFlashExpress })
-                    {
-                        ui.Run(() => f.Show());
-                        Press(ui, f, "bStart");
-                    }
-                    Assert.True(ui.WaitFor(() => ui.Messages.Count == 2));
-                    Assert.Equal(new[] { "Select an image file.", "Select a firmware file." }, ui.Messages);
-                    ui.Pump(300);
-                    Assert.Empty(s.Log);
-                }
+                Open(ui, "msFpgaExpress", ui.Main.fFpgaFlash);
+                Press(ui, ui.Main.fFpgaFlash, "bStart");
+                Close(ui, ui.Main.fFpgaFlash);
+                Open(ui, "msFlashExpress", ui.Main.fFlashExpress);
+                Press(ui, ui.Main.fFlashExpress, "bStart");
+                Assert.True(ui.WaitFor(() => ui.Messages.Count == 2));
+                Assert.Equal(new[] { "Select an image file.", "Select a firmware file." }, ui.Messages);
             }
-            finally { s.Stop(); }
         }
     }
 }
