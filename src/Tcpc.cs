@@ -211,6 +211,7 @@ namespace System_Controller
                 receiveThread = new Thread(new ThreadStart(ReceiveData));
                 receiveThread.IsBackground = true;
                 receiveThread.Start();
+                while (receiveThread.IsAlive && (rclient == null || rclient.Client == null)) Thread.Sleep(1);
             }
 
             foreach (IPAddress netaddr in addr)

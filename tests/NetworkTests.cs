@@ -1,6 +1,7 @@
 extern alias stub;
 using System;
 using System.Linq;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -82,7 +83,7 @@ namespace System_Controller.Tests
         }
 
         [Fact]
-        public void WizardFindsTheBoxAndFinishAddsItsMonitorAndGivesTheWindowBack()
+        public void WizardFindsTheBoxAgainAfterItsListenerClosedAndFinishAddsItsMonitorAndGivesTheWindowBack()
         {
             var s = Stub.Start(Ip, 3);
             s.Box.SetID = 3;
@@ -91,7 +92,11 @@ namespace System_Controller.Tests
                 using (var ui = new Ui())
                 {
                     Form f = ui.Main.fInstallAssistant;
-                    Search(ui, "msInstallationWizard", f, 1);
+                    ListView lv = Search(ui, "msInstallationWizard", f, 1);
+                    ui.Pump(6000);
+                    Assert.Null(ui.Run(() => ui.Get<UdpClient>("rclient", ui.Main.ctcp).Client));
+                    Press(ui, f, "bSearch");
+                    Assert.True(ui.WaitFor(() => lv.Items.Count == 1));
                     Press(ui, f, "bFinish");
                     Assert.Equal(1, ui.Main.MonCnt[0]);
                     cProduct c = ui.Main.cMon[0, 0];
