@@ -116,7 +116,7 @@ namespace System_Controller
             fMatrix = new fMatrix(this);
             fInformation = new fInformation();
             fNetwork = new fNetwork(this);
-            fNetworkConfig = new fNetwork(this);
+            fNetworkConfig = new fNetwork(this, false);
             fFpgaFlash = new fFpgaFlash(this);
             fFlashExpress = new fFlashExpress(this);
             fInstallAssistant = new fInstallAssistant(this);

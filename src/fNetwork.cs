@@ -11,10 +11,20 @@ namespace System_Controller
     {
         private Main p;
 
-        public fNetwork(Main p)
+        /// <summary>search false: Network Configuration, the selected monitor's box alone.</summary>
+        public fNetwork(Main p, bool search = true)
         {
             this.p = p;
             InitializeComponent();
+            if (search)
+                return;
+            this.Controls.Remove(this.cbAddress);
+            this.Controls.Remove(this.bSearch);
+            this.Controls.Remove(this.lvList);
+            foreach (Control c in this.Controls)
+                c.Top -= 188;
+            this.ClientSize = new System.Drawing.Size(484, 97);
+            this.Text = "Network Configuration";
         }
 
         /// <summary>A found box as a row: ID, IP, MAC, DHCP, Set ID, version.</summary>

@@ -121,8 +121,11 @@ namespace System_Controller.Tests
                         ui.Main.MonCnt[0] = 1;
                         ui.Main.selectedMon = 0;
                     });
+                    fNetwork f = ui.Main.fNetworkConfig;
                     ui.Click("cmsNetworkConfig");
-                    Assert.True(ui.WaitFor(() => Gateway(ui, ui.Main.fNetworkConfig) == "10.200.0.254"));
+                    Assert.True(ui.WaitFor(() => Gateway(ui, f) == "10.200.0.254"));
+                    Assert.Equal(Ip, ui.Run(() => ui.Get<TextBox>("tbIP", f).Text));
+                    Assert.False(ui.Run(() => f.Controls.Contains(ui.Get<Button>("bSearch", f)) || f.Controls.Contains(ui.Get<ListView>("lvList", f))));
 
                     ui.Run(() => { ui.Main.cMon[0, 0].Interface = 0; });
                     ui.Click("cmsNetworkConfig");
