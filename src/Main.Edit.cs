@@ -288,7 +288,7 @@ namespace System_Controller
             {
                 cmsProperties.Enabled = one && multiSelected < 2;
                 cmsInformation.Enabled = one && !bEditMode;
-                cmsNetworkConfig.Enabled = one && cMon[CurPageNum, selectedMon].Interface != 0;
+                cmsNetworkConfig.Enabled = one && bEditMode && cMon[CurPageNum, selectedMon].Interface != 0;
                 cmsAddDelete.Text = one ? "Delete" : "Add";
                 cmsAddDelete.Enabled = bEditMode;
                 cmsChangeMode.Text = bEditMode ? "Start Control" : "Stop Control";

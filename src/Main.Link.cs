@@ -22,6 +22,7 @@ namespace System_Controller
             bEditMode = !control;
             tsslMode.Text = control ? "Control Mode" : "Edit Mode";
             msAdd.Enabled = msDelete.Enabled = msAddPage.Enabled = msNew.Enabled = msLoadFile.Enabled = msInstallationWizard.Enabled = !control;
+            msNetwork.Enabled = msFpgaExpress.Enabled = msFlashExpress.Enabled = msPRC400.Enabled = !control;
             msDeletePage.Enabled = !control && totalPageNum > 1;
             msEditMode.Enabled = msControlMode.Checked = control;
             msControlMode.Enabled = msEditMode.Checked = !control;

@@ -119,5 +119,33 @@ namespace System_Controller.Tests
                 Assert.Equal(new[] { "Select an image file.", "Select a firmware file." }, ui.Messages);
             }
         }
+
+        [Fact]
+        public void InControlModeTheToolsAndNetworkAreOffAndTheMonitorsKeepAnswering()
+        {
+            var s = Stub.Start(ControlModeTests.IP, 1, 2);
+            try
+            {
+                using (var ui = new Ui())
+                {
+                    ControlModeTests.StartTwo(ui);
+                    Assert.True(ui.WaitFor(() => ui.Main.cMon[0, 0].Status == 1));
+                    ui.Call("IconDown", ui.Run(() => ui.Main.MonIcons[0, 0]), new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+                    string[] items = { "msNetwork", "msFpgaExpress", "msFlashExpress", "msPRC400", "cmsNetworkConfig" };
+                    Assert.Equal(new bool[5], ui.Run(() => items.Select(i => ui.Get<ToolStripMenuItem>(i).Enabled).ToArray()));
+                    ui.Run(() => ui.Get<ContextMenuStrip>("cmsPanel").Close());
+                    foreach (string i in items)
+                        ui.Main.BeginInvoke(new Action(() => ui.Click(i)));
+                    ui.Pump(300);
+                    Assert.True(ui.Run(() => ui.Main.ctcp.Connected(0) && ui.Main.Enabled));
+                    s.Monitors[1].Temperature = 52;
+                    Assert.True(ui.WaitFor(() => ui.Main.cMon[0, 0].Temperature == 52 && ui.Main.cMon[0, 0].Status == 1, 4000));
+
+                    ui.Click("bStartControl");
+                    Assert.True(ui.Run(() => items.Take(4).All(i => ui.Get<ToolStripMenuItem>(i).Enabled)));
+                }
+            }
+            finally { s.Stop(); }
+        }
     }
 }
