@@ -27,27 +27,32 @@ namespace System_Controller.Tests
         }
 
         [Fact]
-        public void FpgaIspSendsTheImageToTheBox()
+        public void FpgaIspSendsTheImageToTheBoxAndASecondRunSendsTheNextOne()
         {
             var s = Stub.Start(Ip);
-            string file = File(3000);
+            string[] files = { File(3000), File(1000) };
             try
             {
                 using (var ui = new Ui())
                 {
                     FindTheBox(ui);
                     Form f = ui.Main.fFpgaFlash;
-                    Open(ui, "msFpgaExpress", f);
-                    ui.Run(() => ui.Get<TextBox>("tbFile", f).Text = file);
-                    Press(ui, f, "bStart");
-                    Assert.True(ui.WaitFor(() => ui.Get<TextBox>("tbLog", f).Text.Contains("[QBOX] Image of 3000 bytes written")));
-                    Assert.Equal(System.IO.File.ReadAllBytes(file), s.Box.Image.ToArray());
-                    ProgressBar pb = ui.Get<ProgressBar>("pbProgress", f);
-                    Assert.Equal(3000, ui.Run(() => pb.Value));
-                    Assert.Equal(3000, ui.Run(() => pb.Maximum));
+                    foreach (string file in files)
+                    {
+                        int n = files[0] == file ? 3000 : 1000;
+                        Open(ui, "msFpgaExpress", f);
+                        ui.Run(() => ui.Get<TextBox>("tbFile", f).Text = file);
+                        Press(ui, f, "bStart");
+                        Assert.True(ui.WaitFor(() => ui.Get<TextBox>("tbLog", f).Text.Contains("[QBOX] Image of " + n + " bytes written")));
+                        Assert.Equal(System.IO.File.ReadAllBytes(file), s.Box.Image.ToArray());
+                        ProgressBar pb = ui.Get<ProgressBar>("pbProgress", f);
+                        Assert.Equal(new[] { n, n }, ui.Run(() => new[] { pb.Value, pb.Maximum }));
+                        Close(ui, f);
+                    }
+                    Assert.DoesNotContain("Error", ui.Run(() => ui.Get<TextBox>("tbLog", f).Text));
                 }
             }
-            finally { s.Stop(); System.IO.File.Delete(file); }
+            finally { s.Stop(); foreach (string file in files) System.IO.File.Delete(file); }
         }
 
         [Fact]

@@ -53,9 +53,10 @@ namespace DeviceStub
             udp.Client.Bind(new IPEndPoint(IPAddress.Broadcast, 3009));
             Thread t = new Thread(() =>
             {
-                try
+                // An answer that fails (an address it cannot bind) ends that answer only; Stop ends the loop.
+                while (udp.Client != null)
                 {
-                    while (true)
+                    try
                     {
                         IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
                         byte[] q = udp.Receive(ref from);
@@ -73,8 +74,8 @@ namespace DeviceStub
                             sd.Send(a, a.Length, new IPEndPoint(from.Address, 3009));
                         }
                     }
+                    catch (Exception e) { if (udp.Client != null) server.Print("search answer failed: " + e.Message); }
                 }
-                catch (Exception) { }
             });
             t.IsBackground = true;
             t.Start();
@@ -118,6 +119,7 @@ namespace DeviceStub
                     return Frame(cmd, Eeprom);
                 case 0x60:
                     int offset = BitConverter.ToInt32(frame, 6);
+                    if (offset == 0) Image.Clear();     // a block at 0 starts a new image
                     if (offset != Image.Count) return Frame(cmd, 1);
                     for (int i = 10; i < frame.Length; i++) Image.Add(frame[i]);
                     return Frame(cmd, 0);
@@ -148,6 +150,7 @@ namespace DeviceStub
             List<byte> fw;
             if (!Firmware.TryGetValue(m.ID, out fw)) Firmware[m.ID] = fw = new List<byte>();
             int offset = payload[2] | payload[3] << 8 | payload[4] << 16;
+            if (offset == 0) fw.Clear();
             byte status = (byte)(offset == fw.Count ? 0 : 1);
             if (status == 0)
                 for (int i = 5; i < payload.Length; i++) fw.Add(payload[i]);
