@@ -17,7 +17,7 @@ namespace DeviceStub
         public byte[] Matrix = { 1, 2, 3, 4, 5, 6, 1, 2 };
         public string Umd = "MONITOR";
         public byte LastKey;
-        public string Version = "V1.00", Firmware = "F1.02", Release = "20261201", Fpga = "FPGA-1.0.3", Calibration = "CAL-00001", OperatingTime = "000123:45";
+        public string Version = "V1.00", Firmware = "F1.02", Release = "20261201", Fpga = "FPGA-1.0.3", Calibration, OperatingTime = "000123:45";
 
         public Monitor(int id)
         {
@@ -26,9 +26,26 @@ namespace DeviceStub
             Values[(int)ePARAM.NTSC_TINT] = Values[(int)ePARAM.RF_SHARPNESS] = Values[(int)ePARAM.VOLUME] = 50;
             Values[(int)ePARAM.SCALEMODE] = 1;
             Values[(int)ePARAM.SETID] = (byte)id;
+            Calibration = "CAL-" + id.ToString("D5");
         }
 
-        /// <summary>Sets a starting value by name, as the command line gives it.</summary>
+        /// <summary>Sets an information string (VERSION, FIRMWARE, RELEASE, FPGA, CALIBRATION,
+        /// OPTIME) or a starting value by name, as the command line gives it.</summary>
+        public void Set(string name, string value)
+        {
+            switch (name.ToUpper())
+            {
+                case "VERSION": Version = value; break;
+                case "FIRMWARE": Firmware = value; break;
+                case "RELEASE": Release = value; break;
+                case "FPGA": Fpga = value; break;
+                case "CALIBRATION": Calibration = value; break;
+                case "OPTIME": OperatingTime = value; break;
+                default: Set(name, int.Parse(value)); break;
+            }
+        }
+
+        /// <summary>Sets a starting value by name.</summary>
         public void Set(string name, int value)
         {
             switch (name.ToUpper())

@@ -1,7 +1,8 @@
 // Stand-in for devices: the monitors and the IP-to-serial box in front of them. It is not the real
 // hardware; it answers the program's frames from its own table of values.
 //   mono DeviceStub.exe [--bind 127.0.0.1] [--port 5009] --ids 1,2 [--set ID:PARAM=VALUE ...]
-//   PARAM is an ePARAM name (BRIGHTNESS, VOLUME, ...) or POWER, INPUT, HRES, VRES, TEMP, SILENT.
+//   PARAM is an ePARAM name (BRIGHTNESS, VOLUME, ...) or POWER, INPUT, HRES, VRES, TEMP, SILENT,
+//   or an information string: VERSION, FIRMWARE, RELEASE, FPGA, CALIBRATION, OPTIME.
 using System;
 using System.Net;
 using System.Threading;
@@ -24,8 +25,8 @@ namespace DeviceStub
                         foreach (string id in args[i + 1].Split(',')) server.Add(int.Parse(id));
                         break;
                     case "--set":
-                        string[] s = args[i + 1].Split(':', '=');
-                        server.Monitors[int.Parse(s[0])].Set(s[1], int.Parse(s[2]));
+                        string[] s = args[i + 1].Split(new[] { ':', '=' }, 3);
+                        server.Monitors[int.Parse(s[0])].Set(s[1], s[2]);
                         break;
                     default:
                         if (!server.Box.Option(args[i], args[i + 1]))
