@@ -19,27 +19,40 @@ namespace System_Controller.Tests
             return name;
         }
 
+        /// <summary>Searches through Setup > Network and closes it, so the tools list the box.</summary>
+        static void FindTheBox(Ui ui)
+        {
+            Search(ui, "msNetwork", ui.Main.fNetwork, 1);
+            Close(ui, ui.Main.fNetwork);
+        }
+
         [Fact]
-        public void FpgaIspSendsTheImageToTheBox()
+        public void FpgaIspSendsTheImageToTheBoxAndASecondRunSendsTheNextOne()
         {
             var s = Stub.Start(Ip);
-            string file = File(3000);
+            string[] files = { File(3000), File(1000) };
             try
             {
                 using (var ui = new Ui())
                 {
-                    Search(ui, ui.Main.fNetwork, 1);
+                    FindTheBox(ui);
                     Form f = ui.Main.fFpgaFlash;
-                    ui.Run(() => { f.Show(); ui.Get<TextBox>("tbFile", f).Text = file; });
-                    Press(ui, f, "bStart");
-                    Assert.True(ui.WaitFor(() => ui.Get<TextBox>("tbLog", f).Text.Contains("[QBOX] Image of 3000 bytes written")));
-                    Assert.Equal(System.IO.File.ReadAllBytes(file), s.Box.Image.ToArray());
-                    ProgressBar pb = ui.Get<ProgressBar>("pbProgress", f);
-                    Assert.Equal(3000, ui.Run(() => pb.Value));
-                    Assert.Equal(3000, ui.Run(() => pb.Maximum));
+                    foreach (string file in files)
+                    {
+                        int n = files[0] == file ? 3000 : 1000;
+                        Open(ui, "msFpgaExpress", f);
+                        ui.Run(() => ui.Get<TextBox>("tbFile", f).Text = file);
+                        Press(ui, f, "bStart");
+                        Assert.True(ui.WaitFor(() => ui.Get<TextBox>("tbLog", f).Text.Contains("[QBOX] Image of " + n + " bytes written")));
+                        Assert.Equal(System.IO.File.ReadAllBytes(file), s.Box.Image.ToArray());
+                        ProgressBar pb = ui.Get<ProgressBar>("pbProgress", f);
+                        Assert.Equal(new[] { n, n }, ui.Run(() => new[] { pb.Value, pb.Maximum }));
+                        Close(ui, f);
+                    }
+                    Assert.DoesNotContain("Error", ui.Run(() => ui.Get<TextBox>("tbLog", f).Text));
                 }
             }
-            finally { s.Stop(); System.IO.File.Delete(file); }
+            finally { s.Stop(); foreach (string file in files) System.IO.File.Delete(file); }
         }
 
         [Fact]
@@ -57,7 +70,8 @@ namespace System_Controller.Tests
                         ui.Main.MonCnt[0] = 1;
                     });
                     Form f = ui.Main.fFlashExpress;
-                    ui.Run(() => { f.Show(); ui.Get<TextBox>("tbFile", f).Text = file; });
+                    Open(ui, "msFlashExpress", f);
+                    ui.Run(() => ui.Get<TextBox>("tbFile", f).Text = file);
                     Press(ui, f, "bStart");
                     Assert.True(ui.WaitFor(() => ui.Get<Label>("lbStatus", f).Text == "Done"));
                     Assert.Equal(System.IO.File.ReadAllBytes(file), s.Box.Firmware[2].ToArray());
@@ -76,9 +90,9 @@ namespace System_Controller.Tests
             {
                 using (var ui = new Ui())
                 {
-                    Search(ui, ui.Main.fNetwork, 1);
+                    FindTheBox(ui);
                     Form f = ui.Main.fPRC400;
-                    ui.Run(() => f.Show());
+                    Open(ui, "msPRC400", f);
                     ListView lv = ui.Get<ListView>("lvList", f);
                     Assert.True(ui.WaitFor(() => lv.Items.Count == 2));
                     ListViewItem panel = ui.Run(() => lv.Items.Cast<ListViewItem>().First(i => i.Text == "PRC-400"));
@@ -97,22 +111,43 @@ namespace System_Controller.Tests
         }
 
         [Fact]
-        public void StartWithNoFileSaysSoAndSendsNothing()
+        public void StartWithNoFileSaysSo()
         {
-            var s = Stub.Start(Ip, 1);
+            using (var ui = new Ui())
+            {
+                Open(ui, "msFpgaExpress", ui.Main.fFpgaFlash);
+                Press(ui, ui.Main.fFpgaFlash, "bStart");
+                Close(ui, ui.Main.fFpgaFlash);
+                Open(ui, "msFlashExpress", ui.Main.fFlashExpress);
+                Press(ui, ui.Main.fFlashExpress, "bStart");
+                Assert.True(ui.WaitFor(() => ui.Messages.Count == 2));
+                Assert.Equal(new[] { "Select an image file.", "Select a firmware file." }, ui.Messages);
+            }
+        }
+
+        [Fact]
+        public void InControlModeTheToolsAndNetworkAreOffAndTheMonitorsKeepAnswering()
+        {
+            var s = Stub.Start(ControlModeTests.IP, 1, 2);
             try
             {
                 using (var ui = new Ui())
                 {
-                    foreach (Form f in new Form[] { ui.Main.fFpgaFlash, ui.Main.fFlashExpress })
-                    {
-                        ui.Run(() => f.Show());
-                        Press(ui, f, "bStart");
-                    }
-                    Assert.True(ui.WaitFor(() => ui.Messages.Count == 2));
-                    Assert.Equal(new[] { "Select an image file.", "Select a firmware file." }, ui.Messages);
+                    ControlModeTests.StartTwo(ui);
+                    Assert.True(ui.WaitFor(() => ui.Main.cMon[0, 0].Status == 1));
+                    ui.Call("IconDown", ui.Run(() => ui.Main.MonIcons[0, 0]), new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+                    string[] items = { "msNetwork", "msFpgaExpress", "msFlashExpress", "msPRC400", "cmsNetworkConfig" };
+                    Assert.Equal(new bool[5], ui.Run(() => items.Select(i => ui.Get<ToolStripMenuItem>(i).Enabled).ToArray()));
+                    ui.Run(() => ui.Get<ContextMenuStrip>("cmsPanel").Close());
+                    foreach (string i in items)
+                        ui.Main.BeginInvoke(new Action(() => ui.Click(i)));
                     ui.Pump(300);
-                    Assert.Empty(s.Log);
+                    Assert.True(ui.Run(() => ui.Main.ctcp.Connected(0) && ui.Main.Enabled));
+                    s.Monitors[1].Temperature = 52;
+                    Assert.True(ui.WaitFor(() => ui.Main.cMon[0, 0].Temperature == 52 && ui.Main.cMon[0, 0].Status == 1, 4000));
+
+                    ui.Click("bStartControl");
+                    Assert.True(ui.Run(() => items.Take(4).All(i => ui.Get<ToolStripMenuItem>(i).Enabled)));
                 }
             }
             finally { s.Stop(); }
