@@ -178,6 +178,7 @@ namespace System_Controller.Tests
                     ui.Click("rbQuad");
                     Assert.True(ui.WaitFor(() => s.Monitors[1].Input == 12));
 
+                    Assert.True(ui.WaitFor(() => ui.Main.cMon[0, 1].Status == 1));
                     ui.Run(() => ui.Main.cMon[0, 1].Model = "X-132");
                     ui.Call("IconDown", ui.Main.MonIcons[0, 1], new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                     ui.Run(() =>
