@@ -40,6 +40,12 @@ namespace System_Controller
             return new RadioButton[] { rbCVBS1, rbCVBS2, rbCVBS3, rbSVIDEO, rbRGB, rbYPbPr, rbPC, rbHDMI, rbDVI, rbSDI1, rbSDI2 };
         }
 
+        /// <summary>The inputs the BVB4K does not have.</summary>
+        private RadioButton[] SourcesNotOn4K()
+        {
+            return new RadioButton[] { rbCVBS1, rbCVBS2, rbCVBS3, rbSVIDEO, rbRGB, rbYPbPr, rbPC, rbDVI };
+        }
+
         private RadioButton[] PipRadios()
         {
             return new RadioButton[] { rbPipCVBS1, rbPipCVBS2, rbPipCVBS3, rbPipSVIDEO, rbPipRGB, rbPipYPbPr, rbPipPC, rbPipHDMI, rbPipDVI, rbPipSDI1, rbPipSDI2 };
@@ -104,7 +110,7 @@ namespace System_Controller
             string model = cMon[CurPageNum, selectedMon].Model ?? "";
             bool k4 = model == "BVB4K";
 
-            foreach (RadioButton rb in new RadioButton[] { rbCVBS1, rbCVBS2, rbCVBS3, rbSVIDEO, rbRGB, rbYPbPr, rbPC, rbDVI })
+            foreach (RadioButton rb in SourcesNotOn4K())
                 rb.Visible = !k4;
             rbQuad.Visible = k4;
             fMatrix.pMatrix.Enabled = fMatrix.bMatrixRead.Enabled = bSFPModule.Enabled = k4 || model.Contains("3G");
@@ -120,7 +126,7 @@ namespace System_Controller
             for (int i = 0; i < pip.Length; i++)
             {
                 // The model decides, not Visible: a radio on a tab page not showing reports Visible false.
-                bool has = !k4 || src[i] == rbHDMI || src[i] == rbSDI1 || src[i] == rbSDI2;
+                bool has = !k4 || Array.IndexOf(SourcesNotOn4K(), src[i]) < 0;
                 pip[i].Enabled = has && !src[i].Checked;
                 pip[i].Checked = (int)codes.GetValue(i) == cVal[CurPageNum, selectedMon].PipSource;
             }
