@@ -606,17 +606,18 @@ namespace System_Controller
 
                 if (!startReceive)
                 {
-                    // A bare 0xF0 header is a frame with no payload and is handed on at once.
+                    // A bare 0xF0 header is a frame with no payload and is handed on at once, so
+                    // InvokeMethod reads a cleared ReceivedData.
                     if (inByte == 0xF0)
                     {
                         startReceive = false;
-                        this.BeginInvoke(new InvokeDelegate(InvokeMethod));
+                        this.BeginInvoke(new Action<byte[]>(InvokeMethod_Serial), new byte[0]);
                     }
                     else if ((inByte & 0xF0) == 0xF0)
                     {
                         DataCnt = 0;
                         startReceive = true;
-                        ReceivedData[DataCnt] = inByte;
+                        SerialData[DataCnt] = inByte;
                         // 0xFF marks an extended length: the next byte is the length minus 15.
                         DataMaxCnt = (inByte == 255) ? 255 : inByte & 0x0F;
                     }
@@ -631,7 +632,7 @@ namespace System_Controller
                 else
                 {
                     // The extended length byte is not stored and DataCnt stays 0. For example,
-                    // 0xFF then 0x05 gives DataMaxCnt 20, so payload lands in ReceivedData[1..20].
+                    // 0xFF then 0x05 gives DataMaxCnt 20, so payload lands in SerialData[1..20].
                     if (DataMaxCnt == 255)
                     {
                         DataMaxCnt = 15 + inByte;
@@ -639,30 +640,36 @@ namespace System_Controller
                     else
                     {
                         DataCnt++;
-                        // A frame longer than ReceivedData is dropped whole, and scanning resumes
+                        // A frame longer than SerialData is dropped whole, and scanning resumes
                         // looking for a header.
-                        if (DataCnt >= ReceivedData.Length)
+                        if (DataCnt >= SerialData.Length)
                         {
                             startReceive = false;
                             DataCnt = 0;
                             DataMaxCnt = 0;
                             continue;
                         }
-                        ReceivedData[DataCnt] = inByte;
+                        SerialData[DataCnt] = inByte;
                     }
 
                     if (DataCnt >= DataMaxCnt)
                     {
                         startReceive = false;
                         // DataReceived runs off the UI thread, so processing is queued onto the
-                        // form's thread with BeginInvoke. The handler does not wait for it.
-                        this.BeginInvoke(new InvokeDelegate(InvokeMethod));
+                        // form's thread with BeginInvoke, with a copy of the frame: the handler
+                        // does not wait for it and goes on gathering the next one.
+                        byte[] frame = new byte[DataCnt + 1];
+                        Buffer.BlockCopy(SerialData, 0, frame, 0, frame.Length);
+                        this.BeginInvoke(new Action<byte[]>(InvokeMethod_Serial), frame);
                     }
                 }
             }
         }
-        public void InvokeMethod_Serial()
+        /// <summary>Processes one frame on the UI thread: ReceivedData holds it alone.</summary>
+        public void InvokeMethod_Serial(byte[] frame)
         {
+            Array.Clear(ReceivedData, 0, ReceivedData.Length);
+            Buffer.BlockCopy(frame, 0, ReceivedData, 0, frame.Length);
             InvokeMethod();
         }
 

@@ -556,6 +556,8 @@ namespace System_Controller
 									{
 										SPs[j].Open();
 										// 포트를 오픈하면서 데이터를 수신할때마다 이벤트가 발생하도록 지정
+										// (once: an earlier open of this port has added it already)
+										SPs[j].DataReceived -= new SerialDataReceivedEventHandler(Serial_DataReceived);
 										SPs[j].DataReceived += new SerialDataReceivedEventHandler(Serial_DataReceived);
 										if (SPs[j].IsOpen) logtext = "[" + SPs[j].PortName.ToString() + "] Port Open!";
 										Addlog("System", logtext);

@@ -45,6 +45,8 @@ namespace System_Controller
         public eUserLevel SelectedUserLevel = eUserLevel.Supervisor;
 
         public byte[] ReceivedData = new byte[300];
+        /// <summary>The frame the serial thread is gathering; ReceivedData is the UI thread's own.</summary>
+        public byte[] SerialData = new byte[300];
         public int DataCnt = 0;
         public int DataMaxCnt = 0;
         public bool startReceive = false;

@@ -26,6 +26,7 @@ namespace System_Controller
             if (sp.IsOpen)
                 return;
             sp.Open();
+            sp.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(Serial_DataReceived);
             sp.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(Serial_DataReceived);
         }
 

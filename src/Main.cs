@@ -19,7 +19,8 @@ namespace System_Controller
             // setting has no value, so its control is blanked. A combo field is used directly as
             // SelectedIndex, so it must fall within the items that combo holds. A bar value must
             // lie between the bar's Minimum and Maximum. An out-of-range index or value throws,
-            // the empty catch below swallows it, and the controls after it are not loaded.
+            // the catch below logs it and lets the controls write again, and the controls after
+            // it are not loaded.
             try
             {
                 bWriteValue = true;                         // コントロールからの値書き込みを禁止.
@@ -1013,9 +1014,10 @@ namespace System_Controller
                 // 値を入力する前に制御できないモニタに切り替え画面が固まるのを解消。
                 bWriteValue = false;
             }
-            catch
+            catch (System.Exception ex)
             {
-
+                bWriteValue = false;
+                Addlog("system", ex.Message);
             }
         }
 
@@ -1064,9 +1066,9 @@ namespace System_Controller
 
             EnableControls(tcControl.Controls, enable);
 
-            // The chained assignment sets the GPI group and the GPI controller group to the same
-            // state.
-            fGPI.gbGPI.Enabled = fGPI.gbGPI_Controller.Enabled = enable;
+            // The GPI controller group is off unless GPI is on, as below.
+            fGPI.gbGPI.Enabled = enable;
+            fGPI.gbGPI_Controller.Enabled = false;
             fFunc.gbFunction.Enabled = enable;
 
             // GPIが有効な場合はコントローラーの有効状態を合わせる。

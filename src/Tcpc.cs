@@ -222,12 +222,15 @@ namespace System_Controller
                 if (netaddr == myip)
                 {
                     ThisIP = myip;
-                    IPEndPoint localpt=new IPEndPoint(myip,3009);
+                    // The search goes out from the chosen address (any free port: 3009 is the
+                    // receiver's), so it leaves through that address's interface.
+                    IPEndPoint localpt=new IPEndPoint(myip,0);
 
                     UdpClient sd = new UdpClient(AddressFamily.InterNetwork);
                     IPEndPoint ep = new IPEndPoint(IPAddress.Broadcast, 3009);
                     try
                     {
+                        sd.Client.Bind(localpt);
                         byte[] send = System.Text.Encoding.ASCII.GetBytes("wQBM");
                         sd.Send(send, send.Length, ep);
                         sd.Close();
@@ -494,20 +497,23 @@ namespace System_Controller
             }
         }
 
-        void ExecuteReceive(int readBytes)
+        /// <summary>Hands on one read; tmpBuffer is that read's own, so the handlers queued on the UI
+        /// thread keep their bytes while the next read goes on.</summary>
+        void ExecuteReceive(int readBytes, byte[] tmpBuffer)
         {
             try
             {
                 if (tmpBuffer[0] == 0x51 && tmpBuffer[1] == 0x42 && tmpBuffer[2] == 0x54 && tmpBuffer[3] == 0x4D)//QBTM
                 {
-                    serialLength = readBytes - 4;
+                    int serialLength = readBytes - 4;
+                    byte[] serialBuffer = new byte[serialLength];
 
                     if (serialLength > 15 && !p.bEditMode)
                         Buffer.BlockCopy(tmpBuffer, 5, serialBuffer, 0, serialLength - 1);
                     else
                         Buffer.BlockCopy(tmpBuffer, 4, serialBuffer, 0, serialLength);
                     Array.Clear(tmpBuffer, 0, tmpBuffer.Length);
-                    p.BeginInvoke(new InvokeDelegate(InvokeMethod_Serial));
+                    p.BeginInvoke(new Action<byte[]>(InvokeMethod_Serial), serialBuffer);
                 }
                 else if (tmpBuffer[0] == 0xFF && tmpBuffer[1] == 0xFE)
                 {
@@ -515,13 +521,13 @@ namespace System_Controller
                     {
                         Int32 Length = tmpBuffer[2] + (tmpBuffer[3] * 256);
                         if (tmpBuffer[4] == 0x21 || tmpBuffer[4] == 0x23)
-                            p.BeginInvoke(new InvokeDelegate(InvokeMethod_Eep));
+                            p.BeginInvoke(new Action<byte[]>(InvokeMethod_Eep), tmpBuffer);
                         else if (tmpBuffer[4] == 0x51)
-                            p.BeginInvoke(new InvokeDelegate(InvokeMethod_IP_Config));
+                            p.BeginInvoke(new Action<byte[]>(InvokeMethod_IP_Config), tmpBuffer);
                         else if (tmpBuffer[4] == 0x6E)
                         {
                             tmpBuffer[Length] = 0;
-                            p.BeginInvoke(new InvokeDelegate(InvokeMethod_Message));
+                            p.BeginInvoke(new Action<byte[]>(InvokeMethod_Message), tmpBuffer);
                         }
                         else if (tmpBuffer[4] == 0x62)
                         {
@@ -529,7 +535,7 @@ namespace System_Controller
                         }
                         else
                         {
-                            p.BeginInvoke(new InvokeDelegate(InvokeMethod_FPGA));
+                            p.BeginInvoke(new Action<byte[]>(InvokeMethod_FPGA), tmpBuffer);
                         }
                     }
                 }
@@ -545,6 +551,7 @@ namespace System_Controller
             while (Connected(idx))
             {
                 int count = 0;
+                byte[] tmpBuffer = new byte[1512];
                 try
                 {
                     count = stream[idx].Read(tmpBuffer, 0, (int)tmpBuffer.Length);
@@ -557,7 +564,7 @@ namespace System_Controller
                     break;
                 }
 
-                ExecuteReceive(count);
+                ExecuteReceive(count, tmpBuffer);
             }
         }
 
@@ -768,24 +775,24 @@ namespace System_Controller
         public delegate void MyDelegate(System.Windows.Forms.Label myl, Byte[] cc, IPAddress ip);
         public delegate void InvokeDelegate();
 
-        public void InvokeMethod_FPGA()
+        public void InvokeMethod_FPGA(byte[] tmpBuffer)
         {
             p.fFpgaFlash.DownLoadProcessing(tmpBuffer);
         }
 
-        public void InvokeMethod_Message()
+        public void InvokeMethod_Message(byte[] tmpBuffer)
         {
-            string Message = System.Text.Encoding.UTF8.GetString(tmpBuffer, 6, tmpBuffer[2] - 6);
+            // The frame's length (low byte, high byte) counts its 6-byte head.
+            string Message = System.Text.Encoding.UTF8.GetString(tmpBuffer, 6, tmpBuffer[2] + (tmpBuffer[3] * 256) - 6);
             p.fFpgaFlash.Addlog("QBOX", Message);
         }
 
-        public void InvokeMethod_Serial()
+        public void InvokeMethod_Serial(byte[] serialBuffer)
         {
-            Buffer.BlockCopy(serialBuffer, 0, p.ReceivedData, 0, serialLength);
-            p.InvokeMethod();
+            p.InvokeMethod_Serial(serialBuffer);
         }
 
-        public void InvokeMethod_IP_Config()
+        public void InvokeMethod_IP_Config(byte[] tmpBuffer)
         {
             p.fNetworkConfig.SetDataFromAspboard(tmpBuffer);
             p.fNetwork.SetDataFromAspboard(tmpBuffer);
@@ -837,7 +844,7 @@ namespace System_Controller
             PRCCnt++;
         }
 
-        public void InvokeMethod_Eep()
+        public void InvokeMethod_Eep(byte[] tmpBuffer)
         {
             Buffer.BlockCopy(tmpBuffer, 6, p.fPRC400.PRC400Eep, 0, 768);
             if (tmpBuffer[4] == 0x21)

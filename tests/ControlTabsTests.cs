@@ -152,6 +152,12 @@ namespace System_Controller.Tests
                     ui.Pump(300);
                     Assert.True(Has(s, 1, ePARAM.SETID, 1));
                     lock (s.Log) Assert.DoesNotContain(s.Log, l => l.Contains("SET SETID"));
+
+                    // A stored value the bar cannot take stops the loading, and the controls still send.
+                    ui.Run(() => ui.Main.cVal[0, 0].Brightness = 300);
+                    ui.Call("IconDown", ui.Main.MonIcons[0, 0], new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                    Pick(ui, "cbFuncGamma", 2);
+                    Assert.True(ui.WaitFor(() => Has(s, 1, ePARAM.GAMMA, 2)));
                 }
             }
             finally { s.Stop(); }

@@ -77,6 +77,13 @@ namespace System_Controller.Tests
                     Press(ui, f, "bApply");
                     Assert.Contains("Invalid address: 10.200.1", ui.Messages);
                     Assert.Equal(1, s.Box.Gateway[2]);
+
+                    // The search goes out from the address chosen, here the second interface's.
+                    ui.Run(() => ui.Get<ComboBox>("cbAddress", f).SelectedIndex = 1);
+                    Assert.Equal("10.201.0.1", ui.Run(() => ui.Get<ComboBox>("cbAddress", f).Text));
+                    Press(ui, f, "bSearch");
+                    Assert.True(ui.WaitFor(() => lv.Items.Count == 1));
+                    lock (s.Log) Assert.Contains("search from 10.201.0.1", s.Log);
                 }
             }
             finally { s.Stop(); }
