@@ -124,9 +124,7 @@ namespace System_Controller.Tests
                     // Both monitors, band-selected, answer Power while the window is busy: each answer
                     // reaches its own monitor.
                     s.Monitors[1].HRes = 1280; s.Monitors[2].HRes = 3840;
-                    Panel panel = ui.Get<Panel>("pControlPanel");
-                    Func<int, MouseEventArgs> at = x => new MouseEventArgs(MouseButtons.Left, 1, x, x, 0);
-                    ui.Run(() => { ui.Call("DragMouseDown", panel, at(1)); ui.Call("DragMouseMove", panel, at(900)); ui.Call("DragMouseUp", panel, at(900)); });
+                    EditModeTests.Drag(ui, ui.Get<Panel>("pControlPanel"), 1, 1, 900, 900, 900, 900);
                     Assert.Equal(2, ui.Main.multiSelected);
                     ui.Run(() => { ui.Click("ckbPower"); System.Threading.Thread.Sleep(500); });
                     Assert.True(ui.WaitFor(() => ui.Main.cMon[0, 0].HRes == 1280 && ui.Main.cMon[0, 1].HRes == 3840, 2000));

@@ -35,7 +35,7 @@ namespace System_Controller.Tests
         }
 
         /// <summary>Press, move and release in one go, so no real pointer event comes between.</summary>
-        static void Drag(Ui ui, Control c, int x0, int y0, int x1, int y1, int x2, int y2)
+        internal static void Drag(Ui ui, Control c, int x0, int y0, int x1, int y1, int x2, int y2)
         {
             string[] m = c is Button ? new[] { "IconDown", "IconMove", "IconUp" } : new[] { "DragMouseDown", "DragMouseMove", "DragMouseUp" };
             ui.Run(() => { ui.Call(m[0], c, Left(x0, y0)); ui.Call(m[1], c, Left(x1, y1)); ui.Call(m[2], c, Left(x2, y2)); });
